@@ -1,0 +1,8 @@
+using TAxiObject;
+
+namespace TaxiServiceNS
+{
+    public class AccessValidation
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TaxiServiceNS
+{
+    public class CustomerApplication
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Data.Entity;
+
+
+namespace TaxiServiceNS
+{
+    public class DriverMessagesBLL
+    {
+        public DriverMessagesBLL()
+        { 
+        
+        }
+
+    }
+}

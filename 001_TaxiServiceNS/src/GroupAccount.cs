@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DataAccess;
+using TaxiObject;
+using System.Data;
+
+namespace TaxiServiceNS
+{
+    /// <summary>
+    /// Group create, edit, list and soft delete. Every method opens its own context.
+    /// </summary>
+    public class GroupAccount
+    {
+        public int Creategroup(GroupObject oGroupObject)
+        {
+            VelriRexEntities FreshEntities = new VelriRexEntities();
+            Group group = new Group();
+
+            ConvertToGroup(oGroupObject, group);
+            FreshEntities.Groups.Add(group);
+            FreshEntities.SaveChanges();
+            // OID is read after SaveChanges, so a store-generated key is visible here.
+            return group.OID;
+        }
+        /// <summary>
+        /// Shared by create and modify. It always resets Status to "A" and overwrites
+        /// CreatedAt/CreatedBy, so a modify reactivates a deleted group and loses its original
+        /// creation stamp. companyId.Value throws when companyId is null.
+        /// </summary>
+        Group ConvertToGroup(GroupObject oGroupObject, Group oGroup)
+        {
+            oGroup.OID = oGroupObject.OID;
+            oGroup.CompanyId = oGroupObject.companyId.Value;
+            oGroup.CreatedAt = System.DateTime.Now;
+            oGroup.CreatedBy = oGroupObject.CreatedBy;
+            oGroup.ModifiedAt = System.DateTime.Now;
+            oGroup.Status = "A";
+            oGroup.ModifiedBy = oGroupObject.ModifiedBy;
+            oGroup.GroupName = oGroupObject.GroupName;
+            return oGroup;
+        }
+
+        public int ModifyGroup(GroupObject oGroupObject)
+        {
+            VelriRexEntities FreshEntities = new VelriRexEntities();
+
+            Group group = FreshEntities.Groups.Where(grp => grp.OID == oGroupObject.OID).FirstOrDefault();
+            if (group != null)
+            {
+                ConvertToGroup(oGroupObject, group);
+                FreshEntities.SaveChanges();
+            }
+            // Returns 0 when no group has that OID, and nothing is saved in that case.
+            return group != null ? group.OID : 0;
+        }
+        public List<GroupObject> SelectGroup(int iOID, int companyId,int OrgOID)
+        {
+            VelriRexEntities FreshEntities = new VelriRexEntities();
+            List<GroupObject> lstGroupObject = null;
+            lstGroupObject = new List<GroupObject>();
+            GroupObject oGroupObject = new GroupObject();
+            // The argument order to pGetgroup is iOID, OrgOID, companyId, which differs from this
+            // method's parameter order.
+            foreach (var item in FreshEntities.pGetgroup(iOID,OrgOID, companyId))
+            {
+                oGroupObject = new GroupObject();
+                oGroupObject.GroupName = item.GroupName;
+                oGroupObject.CompanyName = item.CompanyName;
+                oGroupObject.companyId = item.CompanyId;
+                oGroupObject.OID = item.OID;
+                lstGroupObject.Add(oGroupObject);
+            }
+            return lstGroupObject;
+        }
+        /// <summary>
+        /// Soft delete: the row stays and only Status becomes "I". First() throws
+        /// InvalidOperationException when the OID does not exist.
+        /// </summary>
+        public string Deletegroup(int iOID)
+        {
+            VelriRexEntities FreshEntities = new VelriRexEntities();
+            Group FreshGroup = FreshEntities.Groups.Where(grp => grp.OID == iOID).First();
+            FreshGroup.Status = "I";
+            FreshEntities.SaveChanges();
+            return FreshGroup.OID.ToString();
+        }
+        /// <summary>
+        /// Matches on name across all companies and statuses, so inactive groups still count as
+        /// existing. Case sensitivity follows the database collation, while the final comparison in
+        /// C# is case-sensitive.
+        /// </summary>
+        public bool isGroupExist(string groupName)
+        {
+            VelriRexEntities FreshEntities = new VelriRexEntities();
+            string groupname = FreshEntities.Groups.Where(cgrp => cgrp.GroupName == groupName).Select(cgrp => cgrp.GroupName).FirstOrDefault();
+            if (groupName == groupname)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+    }
+}

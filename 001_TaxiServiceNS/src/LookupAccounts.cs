@@ -1,0 +1,39 @@
+using DAL;
+using System;
+using System.Linq;
+using System.Web;
+
+namespace TaxiServiceNS
+{
+    public class LookupAccounts
+    {
+        /// <summary>
+        /// Each element is an anonymous object with one property, color. Callers see it only as an
+        /// untyped Array.
+        /// </summary>
+        public Array GetColors()
+        {
+            VelriRexEntities DBContext = new VelriRexEntities();
+
+            var _CarColors = (from color in DBContext.car_colors
+                              select new { color.color }).ToArray();
+
+            return _CarColors;
+        }
+        /// <summary>
+        /// Each element is an anonymous object with one property, year.
+        /// </summary>
+        public Array GetYears()
+        {
+            VelriRexEntities DBContext = new VelriRexEntities();
+
+
+            var _carYears = (from year in DBContext.car_years
+                             select new { year.year }).ToArray();
+
+            return _carYears;
+        }
+
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace TaxiServiceNS
+{
+    public partial class ComplexType2
+    {
+    }
+}
