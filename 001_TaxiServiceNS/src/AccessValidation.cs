@@ -1,4 +1,3 @@
-using TAxiObject;
 
 namespace TaxiServiceNS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxiObject;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
 using System.Net.Http;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxiObject;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
 using System.Net.Mail;
@@ -11,7 +10,6 @@ using System.Net.Http;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
-using BAL;
 
 namespace TaxiServiceNS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using TAxiObject.MobileObjects;
 using System.Net.Http;
 
 namespace TaxiServiceNS

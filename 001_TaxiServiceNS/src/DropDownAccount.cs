@@ -1,7 +1,5 @@
-using DataAccess;
 using System;
 using System.Collections.Generic;
-using TaxiObject;
 namespace TaxiServiceNS
 {
     /// <summary>

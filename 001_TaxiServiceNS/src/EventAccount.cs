@@ -1,8 +1,6 @@
-using DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxiObject;
 
 namespace TaxiServiceNS
 {

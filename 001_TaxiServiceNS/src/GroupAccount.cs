@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataAccess;
-using TaxiObject;
 using System.Data;
 
 namespace TaxiServiceNS

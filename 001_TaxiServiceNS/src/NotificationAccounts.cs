@@ -13,7 +13,6 @@ using System.Data.SqlClient;
 
 
 using System.Data;
-using DAL;
 
 namespace TaxiServiceNS
 {

@@ -1,7 +1,5 @@
-using DataAccessLayer;
 using System;
 using System.Linq;
-using TaxiObject.CommonObjects;
 
 namespace TaxiServiceNS
 {

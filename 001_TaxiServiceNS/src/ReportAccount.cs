@@ -1,4 +1,3 @@
-using DbEntity;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;

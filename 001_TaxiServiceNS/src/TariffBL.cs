@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using TaxiObject;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
 using System.Net.Mail;
-using BAL;
 using RestSharp;
 using System.Dynamic;
 using System.Data.Entity.Core.Objects;

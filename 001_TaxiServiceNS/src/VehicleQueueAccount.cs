@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxiObject;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
 using System.Net.Mail;
-using BAL;
 
 
 namespace TaxiServiceNS

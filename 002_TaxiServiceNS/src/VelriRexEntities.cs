@@ -147,7 +147,6 @@ namespace TaxiServiceNS
         public virtual DbSet<TaxiOfficeCustomerLocation> TaxiOfficeCustomerLocation { get; set; }
         public virtual DbSet<Usergroup> Usergroup { get; set; }
         public virtual DbSet<User> User { get; set; }
-        public virtual DbSet<BookingStatus> BookingStatus { get; set; }
         public virtual DbSet<BookType> BookType { get; set; }
         public virtual DbSet<DriverProofingDocuments> DriverProofingDocuments { get; set; }
         public virtual DbSet<MasterCarType> MasterCarType { get; set; }

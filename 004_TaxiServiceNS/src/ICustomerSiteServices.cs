@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
 using System.Web;
-using TaxiObject;
 
 namespace TaxiServiceNS
 {

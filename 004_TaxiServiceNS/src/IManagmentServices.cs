@@ -1,4 +1,3 @@
-using BAL;
 using System;
 using System.Security.Cryptography;
 using System.ServiceModel;

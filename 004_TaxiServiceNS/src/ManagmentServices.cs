@@ -7,10 +7,6 @@ using System.ServiceModel.Web;
 using System.Web;
 using System.Web.SessionState;
 using Newtonsoft.Json;
-using TaxiObject;
-using TaxiObject.Security;
-using BAL;
-using static BAL.WaslEnums;
 
 namespace TaxiServiceNS
 {
