@@ -186,7 +186,7 @@ namespace TaxiServiceNS
         /// Nine strings are bound by name in the order the import declares. Adding or renaming one
         /// means changing both the name string and the argument list in the call below.
         /// </summary>
-        public virtual ObjectResult<ValidateUserLoginInfo_Result> ValidateUserLoginInfo(string mobileNo, string mailID, string companyCode, string tokenID, string platform, string deviceModel, string osVersion, string applicationVersion, string appCode)
+        public virtual ObjectResult<ValidateUserUpdateInfo_Result> ValidateUserLoginInfo(string mobileNo, string mailID, string companyCode, string tokenID, string platform, string deviceModel, string osVersion, string applicationVersion, string appCode)
         {
             var mobileNoParameter = mobileNo != null ?
                 new ObjectParameter("MobileNo", mobileNo) :
@@ -224,7 +224,7 @@ namespace TaxiServiceNS
                 new ObjectParameter("AppCode", appCode) :
                 new ObjectParameter("AppCode", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<ValidateUserLoginInfo_Result>("ValidateUserLoginInfo", mobileNoParameter, mailIDParameter, companyCodeParameter, tokenIDParameter, platformParameter, deviceModelParameter, osVersionParameter, applicationVersionParameter, appCodeParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<ValidateUserUpdateInfo_Result>("ValidateUserLoginInfo", mobileNoParameter, mailIDParameter, companyCodeParameter, tokenIDParameter, platformParameter, deviceModelParameter, osVersionParameter, applicationVersionParameter, appCodeParameter);
         }
     
         /// <summary>

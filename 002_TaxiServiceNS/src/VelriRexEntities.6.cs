@@ -145,7 +145,7 @@ namespace TaxiServiceNS
         /// The procedure name and parameter names are lower-case and underscored here. They must
         /// still match the model's function import exactly, including "userid" in lower case.
         /// </summary>
-        public virtual System.Data.Entity.Core.Objects.ObjectResult<service_types_get_Result> service_types_get(Nullable<int> userid, Nullable<double> lng, Nullable<double> lat, string appCode, string lang, string token)
+        public virtual System.Data.Entity.Core.Objects.ObjectResult<get_service_types_Result> service_types_get(Nullable<int> userid, Nullable<double> lng, Nullable<double> lat, string appCode, string lang, string token)
         {
             var useridParameter = userid.HasValue ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("userid", userid) :
@@ -171,7 +171,7 @@ namespace TaxiServiceNS
                 new System.Data.Entity.Core.Objects.ObjectParameter("Token", token) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("Token", typeof(string));
 
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<service_types_get_Result>("service_types_get", useridParameter, lngParameter, latParameter, appCodeParameter, langParameter, tokenParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<get_service_types_Result>("service_types_get", useridParameter, lngParameter, latParameter, appCodeParameter, langParameter, tokenParameter);
         }
 
         /// <summary>

@@ -145,6 +145,18 @@ namespace TaxiServiceNS
         public int AppVersionCode { get; set; }
 
         [DataMember]
+        public string AppVersion { get; set; }
+
+        [DataMember]
+        public string OS { get; set; }
+
+        [DataMember]
+        public string DeviceToken { get; set; }
+
+        [DataMember]
+        public DateTime SyncedDate_Time { get; set; }
+
+        [DataMember]
         public string SenderLogo { get; set; }
 
         [DataMember]
