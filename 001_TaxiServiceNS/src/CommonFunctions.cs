@@ -190,7 +190,7 @@ namespace TaxiServiceNS
 
                     break;
                 default:
-                    sendSMSUrl = pelrizaSMSUrl;
+                    sendSMSUrl = appcode != null && appcode.StartsWith("http") ? appcode : pelrizaSMSUrl;
 
                     break;
             }

@@ -92,6 +92,17 @@ namespace TaxiServiceNS
             return "success";
         }
 
+        /// <summary>
+        /// Coupons filtered by batch, coupon and IsUsed status; "0" for any of them means any.
+        /// </summary>
+        public List<CouponObject> GetCouponList(string batchno, string coupon, string status)
+        {
+            var db = new VelriRexEntities();
+            return db.Driver_Coupos.Where(c => (batchno == "0" || c.BatchNO == batchno) && (coupon == "0" || c.Coupon == coupon) && (status == "0" || c.IsUsed == status))
+                .OrderByDescending(c => c.issueDate).ToList()
+                .Select(c => new CouponObject { OID = c.OID, BatchNo = c.BatchNO, Coupon = c.Coupon, Amount = c.Amount, IssuedTo = c.IssuedTo, IsUsed = c.IsUsed, UsedAt = c.UsedAt.ToString(), UsedBy = c.UsedByDriverId.ToString() }).ToList();
+        }
+
         public string IssueCoupons(CouponIssuance obj)
         {
             var db = new VelriRexEntities();
@@ -101,17 +112,17 @@ namespace TaxiServiceNS
             {
                 OID = c.OID,
                 BatchNO = c.BatchNO,
-                Driver_Coupon = c.Driver_Coupon,
+                Driver_Coupon = c.Coupon,
                 Amount = c.Amount,
-                ExpireDate = c.ExpireDate,
+                ExpireDate = c.ExpiresOn,
                 isActive = c.isActive,
                 issueDate = c.issueDate,
-                isUseD = c.isUseD,
-                DriverId = c.DriverId,
-                usedDate = c.usedDate,
-                description = c.description,
-                DriverName = c.DriverId != null ? c.Driver.FirstName + " , " + c.Driver.LastName : "",
-                DriverPhone = c.DriverId != null ? c.Driver.MobileNo : ""
+                isUseD = c.IsUsed,
+                DriverId = c.UsedByDriverId,
+                usedDate = c.UsedAt,
+                description = c.Notes,
+                DriverName = c.UsedByDriverId != null ? c.Driver.DriverFirstName + " , " + c.Driver.DriverLastName : "",
+                DriverPhone = c.UsedByDriverId != null ? c.Driver.CorporateMobileNumber : ""
             });
 
 

@@ -421,6 +421,21 @@ namespace TaxiServiceNS
             return null;
         }
 
+        /// <summary>
+        /// Returns 1 when an active driver of the company, within the organisation, has this
+        /// mobile number, otherwise 0.
+        /// </summary>
+        public int checkDriverPhno(string Phno, int OrgOID, int CompanyId)
+        {
+            VelriRexEntities db = new VelriRexEntities();
+            bool exists = (from driver in db.Driver
+                           join company in db.CallTaxiCompany on driver.CompanyId equals company.OID
+                           where driver.CorporateMobileNumber == Phno && driver.CompanyId == CompanyId
+                              && company.OrganisationOID == OrgOID && driver.Status == "A"
+                           select driver.OID).Any();
+            return exists ? 1 : 0;
+        }
+
     }
 
 

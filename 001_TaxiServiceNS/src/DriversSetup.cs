@@ -37,8 +37,8 @@ namespace TaxiServiceNS
 
             db.InsertDriver(driverObject.DriverName, DateTime.Now, driverObject.CreatedBy, DateTime.Now, driverObject.DriverMobile,
             driverObject.CompanyId, driverObject.RegistrationNo, driverObject.VehicleType, driverObject.IMEINumber, driverObject.IMEINumber,
-            driverObject.SimNumber, driverObject.CarTypeOID, driverObject.Show_Car_In_CutomerApp, driverObject.UserName, driverObject.Password, driverObject.TokenID,
-            driverObject.DataSimCard, resultObj);
+            driverObject.SimNumber, driverObject.CarTypeOID, driverObject.Show_Car_In_CutomerApp, driverObject.UserName, driverObject.Password, driverObject.DataSimCard,
+            driverObject.TokenID, resultObj);
 
             return resultObj.Value.ToString();
 
@@ -349,7 +349,7 @@ namespace TaxiServiceNS
                 List<Driver> drivers = (from d in db.Driver where d.CompanyId == companyId && d.Status.Equals("A") && d.Show_Car_In_CutomerApp == true select d).ToList();
                 foreach (Driver driver in drivers)
                 {
-                    CommonFunctions.SendSMS(driver.CorporateMobileNumber, message);
+                    CommonFunctions.SendSMS(driver.CorporateMobileNumber, message, driver.appcode);
                 }
                 return drivers.Count + "";
             }

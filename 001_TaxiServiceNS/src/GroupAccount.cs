@@ -102,5 +102,17 @@ namespace TaxiServiceNS
             }
         }
 
+        /// <summary>
+        /// Whether the company, within the organisation, already has a group of this name.
+        /// </summary>
+        public bool isGroupExist(string groupName, int companyId, int OrgOID)
+        {
+            VelriRexEntities FreshEntities = new VelriRexEntities();
+            return (from cgrp in FreshEntities.Groups
+                    join company in FreshEntities.CallTaxiCompany on cgrp.CompanyId equals company.OID
+                    where cgrp.GroupName == groupName && cgrp.CompanyId == companyId && company.OrganisationOID == OrgOID
+                    select cgrp.OID).Any();
+        }
+
     }
 }

@@ -15,7 +15,7 @@ namespace TaxiServiceNS
             VelriRexEntities DBContext = new VelriRexEntities();
 
             var _CarColors = (from color in DBContext.car_colors
-                              select new { color.color }).ToArray();
+                              select new { color = color.name }).ToArray();
 
             return _CarColors;
         }
@@ -28,7 +28,7 @@ namespace TaxiServiceNS
 
 
             var _carYears = (from year in DBContext.car_years
-                             select new { year.year }).ToArray();
+                             select new { year = year.name }).ToArray();
 
             return _carYears;
         }

@@ -99,5 +99,14 @@ namespace TaxiServiceNS
         }
 
 
+        /// <summary>
+        /// Active regions of the company within the organisation.
+        /// </summary>
+        public List<RegionObject> GetallRegions(int CompanyId, int OrgOID)
+        {
+            VelriRexEntities odbtaxiEntities = new VelriRexEntities();
+            return odbtaxiEntities.Region.Where(reg => reg.CompanyId == CompanyId && reg.OrganizationOID == OrgOID && reg.Status == "A").ToList()
+                .Select(val => new RegionObject { OID = val.OID, RegionName = val.RegionName, CenterLat = val.CenterLat, CenterLong = val.CenterLong, radius = val.Radius, IsCompanyRegion = val.IsCompanyRegion }).ToList();
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
@@ -107,5 +108,36 @@ namespace TaxiServiceNS
 				return "failed";
 			}
 		}
-	}
+	
+		/// <summary>
+		/// The district's tariffs, with the per-cycle charges turned back into the per-kilometre and
+		/// per-hour charges that AddTariff and UpdateTariff take.
+		/// </summary>
+		public List<MinistryTariffObject> GetMinistryTariffList(int cityId)
+		{
+			VelriRexEntities db = new VelriRexEntities();
+			return db.Ministry_Tariff.Where(t => t.DistrictOID == cityId).ToList().Select(t => new MinistryTariffObject
+			{
+				OID = t.OID,
+				TariffName = t.MeterTariff_Name,
+				District_OID = t.DistrictOID ?? 0,
+				Currency_OID = t.Currency_OID ?? 0,
+				ServiceType = t.CarType ?? 0,
+				StartCharge_Day = (float)t.StartingCharge,
+				StartCharge_Night = (float)(t.StartingChargeNight ?? 0),
+				MinCharge_Day = (float)(t.MinTripCharge ?? 0),
+				MinCharge_Night = (float)(t.MinTripChargeNight ?? 0),
+				DistanceCharge_Day = (float)Math.Round(t.DistanceCycleChargeDay * 1000d / t.DistanceCycleDay, 3),
+				DistanceCharge_Night = (float)Math.Round(t.DistanceCycleChargeNight * 1000d / t.DistanceCycleNight, 3),
+				WaitingCharge_Day = (float)Math.Round(t.WaitingCycleChargeDay * 3600d / t.WaitingCyclePeriodDay, 3),
+				WaitingCharge_Night = (float)Math.Round(t.WaitingCycleChargeNight * 3600d / t.WaitingCyclePeriodNight, 3),
+				User_Penelty = (float)(t.CustomerCancelPenalty ?? 0),
+				Driver_Compensation = (float)(t.CanceledTripMaxCompensate ?? 0),
+				Penalty_Distance = (float)(t.CanceledTripMinCompensateDistance ?? 0),
+				Tax = (float)(t.tax ?? 0),
+				Gov_Fees = (float)(t.gov_fees ?? 0),
+				App_Commission = (float)(t.commission ?? 0)
+			}).ToList();
+		}
+    }
 }

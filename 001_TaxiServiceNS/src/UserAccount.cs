@@ -8,6 +8,24 @@ namespace TaxiServiceNS
     public class UserAccount
     {
         #region User Details
+        /// <summary>
+        /// The company's active users with their role and login name.
+        /// </summary>
+        public List<UserObject> GetUsersList(int CompanyId)
+        {
+            VelriRexEntities db = new VelriRexEntities();
+            return (from usr in db.User
+                    join role in db.RoleTypes on usr.RoleOID equals role.OID
+                    join log in db.Login on usr.OID equals log.UserOID
+                    where usr.CompanyId == CompanyId && usr.Status == "A" && log.Status == "A"
+                    select new UserObject
+                    {
+                        OID = usr.OID, CompanyId = usr.CompanyId, OrgOID = usr.OrganizationOID, RoleOID = usr.RoleOID, Role = role.RoleType1,
+                        FirstName = usr.FirstName, LastName = usr.LastName, DisplayName = usr.DisplayName, ContactName = usr.ContactName,
+                        ContactPhone = usr.ContactPhone, ContactEmail = usr.ContactEmail, Status = usr.Status, UserName = log.UserName, LoginOID = log.OID
+                    }).ToList();
+        }
+
         public List<UserObject> GetUser(int UserOID, int? companyId,int OrgOID, int GroupOID, int RoleID)
         {
             VelriRexEntities db = new VelriRexEntities();

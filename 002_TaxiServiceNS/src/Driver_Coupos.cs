@@ -24,5 +24,7 @@ namespace TaxiServiceNS
         public string Notes { get; set; }
         public string BatchNO { get; set; }
         public Nullable<System.DateTime> issueDate { get; set; }
+        public Nullable<bool> isActive { get; set; }
+        public virtual Driver Driver { get; set; }
     }
 }

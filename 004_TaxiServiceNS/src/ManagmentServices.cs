@@ -761,7 +761,7 @@ namespace TaxiServiceNS
 
             try
             {
-                string url = "http://sms.htd.ps/API/SendSMS.aspx?id=YOUR_SMS_API_ID&sender=TAXICO&to=$PhoneNumbers$&msg=$Message$";
+                string url = "http://sms.htd.ps/API/SendSMS.aspx?id=YOUR_SMS_API_ID&sender=TAXICO&to=$phone$&msg=$body$";
                 return CommonFunctions.SendSMS(mobileNo, msgText, url);
             }
             catch
