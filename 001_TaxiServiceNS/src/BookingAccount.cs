@@ -139,9 +139,9 @@ namespace TaxiServiceNS
 				 oDSBookingObject.PickUpDateTime == null ? new DateTime?(DateTime.Now) :  oDSBookingObject.PickUpDateTime, DateTime.Now,  imeiNo,  driverOID, null, oDSBookingObject.Name, oDSBookingObject.PhoneNumber,
 				oDSBookingObject.FromLocation, oDSBookingObject.ToLocation, driverOID.ToString(),  oDSBookingObject.EnterpriseCustomerId,
 				 null, null, oDSBookingObject.EmpOID, oDSBookingObject.TelecallerOID, driverName  , driverPhone  , vehPlateNo  , oDSBookingObject.PlaceDetailOID,
-				_TripDestination_RegionId: null, path:null, CustomerLatFrom:double.Parse(oDSBookingObject.CustomerLatFrom.Equals("") ? "0" : oDSBookingObject.CustomerLatFrom), CustomerLongFrom: double.Parse(oDSBookingObject.CustomerLongFrom.Equals("") ? "0" : oDSBookingObject.CustomerLongFrom),
-				 CustomerLatTo: double.Parse(oDSBookingObject.CustomerLatTo.Equals("") ? "0" : oDSBookingObject.CustomerLatTo), CustomerLongTo: double.Parse(oDSBookingObject.CustomerLongTo.Equals("") ? "0" : oDSBookingObject.CustomerLongTo), 
-				 address: null,drop_location: null,_Minimum_Trip_Amount: null, oDSBookingObject.OrderDetails, order_type_id: null, channel_id: null, deliver_type_id: null, is_pool: null,
+				promoCode_Id: null, promoCode_Text:null, customerLat:double.Parse(oDSBookingObject.CustomerLatFrom.Equals("") ? "0" : oDSBookingObject.CustomerLatFrom), customerLong: double.Parse(oDSBookingObject.CustomerLongFrom.Equals("") ? "0" : oDSBookingObject.CustomerLongFrom),
+				 customerLatTo: double.Parse(oDSBookingObject.CustomerLatTo.Equals("") ? "0" : oDSBookingObject.CustomerLatTo), customerLongTo: double.Parse(oDSBookingObject.CustomerLongTo.Equals("") ? "0" : oDSBookingObject.CustomerLongTo), 
+				 listOfIMEI_Numbers: null,noteToDriverInTitle: null,customerMessage: null, oDSBookingObject.OrderDetails, tripDestinationRegionId: null, districtId: null, callCenterId: null, isGuestPayment: null,
 				null, null, null, "CHS", null, null, PushToken).FirstOrDefault();
 
 			if (bookingId > 0)
