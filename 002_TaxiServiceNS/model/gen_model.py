@@ -463,6 +463,7 @@ def main():
     write_ssdl(entities, imports)
     write_msl(entities, imports, complex_types)
     write_tables(entities)
+    check()
     print('gen_model: %d entity sets, %d function imports, %d complex types' % (len(entities), len(imports), len(complex_types)))
 
 
@@ -582,6 +583,49 @@ def write_msl(entities, imports, complex_types):
         L += ['        </ComplexTypeMapping>', '      </ResultMapping>', '    </FunctionImportMapping>']
     L += ['  </EntityContainerMapping>', '</Mapping>']
     write('Model.msl', L)
+
+
+def check():
+    """Reads the three files back: every set, type and import has its counterparts."""
+    import xml.etree.ElementTree as ET
+    q = lambda ns, tag: '{%s}%s' % (ns, tag)
+    C, S, M = ('http://schemas.microsoft.com/ado/2009/11/edm', 'http://schemas.microsoft.com/ado/2009/11/edm/ssdl',
+               'http://schemas.microsoft.com/ado/2009/11/mapping/cs')
+    csdl, ssdl, msl = (ET.parse(os.path.join(SRC, n)).getroot() for n in ('Model.csdl', 'Model.ssdl', 'Model.msl'))
+    props = lambda t, ns: [p.get('Name') for p in t.findall(q(ns, 'Property'))]
+    ctypes = dict((t.get('Name'), t) for t in csdl.findall(q(C, 'EntityType')) + csdl.findall(q(C, 'ComplexType')))
+    stypes = dict((t.get('Name'), t) for t in ssdl.findall(q(S, 'EntityType')))
+    for t in csdl.findall(q(C, 'EntityType')) + ssdl.findall(q(S, 'EntityType')):
+        keys = [k.get('Name') for k in t.iter() if k.tag.endswith('PropertyRef')]
+        if not keys or any(k not in props(t, C) + props(t, S) for k in keys):
+            fail('check: key of %s' % t.get('Name'))
+    sfuncs = dict((f.get('Name'), f) for f in ssdl.findall(q(S, 'Function')))
+    sets = dict((e.get('Name'), e) for e in ssdl.find(q(S, 'EntityContainer')).findall(q(S, 'EntitySet')))
+    setmaps = dict((m.get('Name'), m) for m in msl.iter(q(M, 'EntitySetMapping')))
+    fmaps = dict((m.get('FunctionImportName'), m) for m in msl.iter(q(M, 'FunctionImportMapping')))
+    container = csdl.find(q(C, 'EntityContainer'))
+    for es in container.findall(q(C, 'EntitySet')):
+        name, ctype = es.get('Name'), ctypes[es.get('EntityType').split('.')[-1]]
+        if name not in sets or name not in setmaps:
+            fail('check: entity set %s lacks its store set or mapping' % name)
+        mapped = [p.get('Name') for p in setmaps[name].iter(q(M, 'ScalarProperty'))]
+        columns = [p.get('ColumnName') for p in setmaps[name].iter(q(M, 'ScalarProperty'))]
+        if mapped != props(ctype, C) or columns != props(stypes[sets[name].get('EntityType').split('.')[-1]], S):
+            fail('check: mapping of %s' % name)
+    for fi in container.findall(q(C, 'FunctionImport')):
+        name = fi.get('Name')
+        if name not in sfuncs or name not in fmaps:
+            fail('check: function import %s lacks its store function or mapping' % name)
+        cp = [(p.get('Name'), p.get('Mode')) for p in fi.findall(q(C, 'Parameter'))]
+        sp = [(p.get('Name'), p.get('Mode')) for p in sfuncs[name].findall(q(S, 'Parameter'))]
+        if cp != sp:
+            fail('check: parameters of %s' % name)
+        ret = fi.get('ReturnType') or ''
+        if ret.startswith('Collection(%s.' % NS):
+            ct = ctypes[ret[len('Collection(%s.' % NS):-1]]
+            mapped = [p.get('Name') for p in fmaps[name].iter(q(M, 'ScalarProperty'))]
+            if mapped != props(ct, C):
+                fail('check: result mapping of %s' % name)
 
 
 BEGIN, END = '-- BEGIN GENERATED TABLES', '-- END GENERATED TABLES'
