@@ -126,7 +126,7 @@ CONTAINER, STORE_CONTAINER = 'VelriRexEntities', 'VelriRexModelStoreContainer'
 
 # CLR type -> (CSDL type and facets, SSDL type and facets, PostgreSQL type)
 TYPES = {
-    'string':      ('Type="String" MaxLength="Max" FixedLength="false" Unicode="true"', 'Type="nvarchar(max)"', 'text'),
+    'string':      ('Type="String"', 'Type="nvarchar(max)"', 'text'),
     'int':         ('Type="Int32"', 'Type="int"', 'integer'),
     'long':        ('Type="Int64"', 'Type="bigint"', 'bigint'),
     'short':       ('Type="Int16"', 'Type="smallint"', 'smallint'),
@@ -138,7 +138,7 @@ TYPES = {
     'DateTime':    ('Type="DateTime" Precision="3"', 'Type="datetime"', 'timestamp'),
     'TimeSpan':    ('Type="Time" Precision="7"', 'Type="time" Precision="7"', 'time'),
     'Guid':        ('Type="Guid"', 'Type="uniqueidentifier"', 'uuid'),
-    'byte[]':      ('Type="Binary" MaxLength="Max" FixedLength="false"', 'Type="varbinary(max)"', 'bytea'),
+    'byte[]':      ('Type="Binary"', 'Type="varbinary(max)"', 'bytea'),
     'DbGeography': ('Type="Geography"', 'Type="geography"', 'geography'),
     'DbGeometry':  ('Type="Geometry"', 'Type="geometry"', 'geometry'),
 }
