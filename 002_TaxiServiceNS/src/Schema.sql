@@ -810,12 +810,42 @@ CREATE TABLE "dbo"."UserTypes" (
 );
 -- END GENERATED TABLES
 -- ==== Procedures: M01-M04 ====
+
+-- ==== end of M01-M04 ====
+
 -- ==== Procedures: M05-M07 M26 M34-M36 ====
+
+-- ==== end of M05-M07 M26 M34-M36 ====
+
 -- ==== Procedures: M08 ====
+
+-- ==== end of M08 ====
+
 -- ==== Procedures: M09-M15 ====
+
+-- ==== end of M09-M15 ====
+
 -- ==== Procedures: M20-M24 M33 ====
+
+-- ==== end of M20-M24 M33 ====
+
 -- ==== Procedures: M16-M19 M30 M31 ====
+
+-- ==== end of M16-M19 M30 M31 ====
+
 -- ==== Procedures: M25 M29 ====
+
+-- ==== end of M25 M29 ====
+
 -- ==== Procedures: M27 M28 M32 ====
+
+-- ==== end of M27 M28 M32 ====
+
 -- ==== Procedures: C01-C05 C09 C10 ====
+
+-- ==== end of C01-C05 C09 C10 ====
+
 -- ==== Procedures: C06-C08 ====
+
+-- ==== end of C06-C08 ====
+
