@@ -1,0 +1,232 @@
+// Stand-in EF6 provider for PostgreSQL written for this project (SQL Server can't run here); it hands on to Npgsql.
+// The provider services EF loads (registered as invariant name "Npgsql"), its command definitions and spatial support.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.Entity.Core.Common;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Infrastructure;
+using System.Data.Entity.Infrastructure.DependencyResolution;
+using System.Data.Entity.Spatial;
+using System.Data.Entity.SqlServer;
+using System.Reflection;
+using Npgsql;
+using NpgsqlTypes;
+
+namespace Stubs
+{
+    /// <summary>
+    /// EF6 provider services for PostgreSQL. The model keeps SQL Server's provider manifest ("2012"), so the SSDL store
+    /// types stay SQL Server's; this class maps them to PostgreSQL when it writes SQL, parameters and casts.
+    /// </summary>
+    public sealed class NpgsqlServices : DbProviderServices
+    {
+        public const string ProviderInvariantName = "Npgsql";
+        public static readonly NpgsqlServices Instance = new NpgsqlServices();
+
+        NpgsqlServices()
+        {
+            // Make DbSpatialServices.Default (and this provider's spatial services) SQL Server's, when they work here.
+            if (Spatial.UsesSqlServerTypes)
+                AddDependencyResolver(new SingletonDependencyResolver<DbSpatialServices>(Spatial.Services,
+                    k => k == null || (k as DbProviderInfo)?.ProviderInvariantName == ProviderInvariantName));
+        }
+
+        protected override string GetDbProviderManifestToken(DbConnection connection) { return "2012"; }
+
+        protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
+        {
+            return ((DbProviderServices)SqlProviderServices.Instance).GetProviderManifest(string.IsNullOrEmpty(manifestToken) ? "2012" : manifestToken);
+        }
+
+        protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
+        {
+            var gen = new SqlGenerator();
+            var sql = gen.Generate(commandTree);
+            return new PgCommandDefinition(sql, gen);
+        }
+
+        protected override void SetDbParameterValue(DbParameter parameter, TypeUsage parameterType, object value)
+        {
+            parameter.Value = ParamValue(value);
+        }
+
+        internal static object ParamValue(object value)
+        {
+            if (value == null) return DBNull.Value;
+            if (value is DbGeography || value is DbGeometry) return Spatial.ToEwkb(value);
+            if (value is byte b) return (short)b;
+            if (value is sbyte sb) return (short)sb;
+            return value;
+        }
+
+        internal static NpgsqlDbType DbType(PrimitiveTypeKind k)
+        {
+            switch (k)
+            {
+                case PrimitiveTypeKind.Binary: return NpgsqlDbType.Bytea;
+                case PrimitiveTypeKind.Boolean: return NpgsqlDbType.Boolean;
+                case PrimitiveTypeKind.Byte: case PrimitiveTypeKind.SByte: case PrimitiveTypeKind.Int16: return NpgsqlDbType.Smallint;
+                case PrimitiveTypeKind.Int32: return NpgsqlDbType.Integer;
+                case PrimitiveTypeKind.Int64: return NpgsqlDbType.Bigint;
+                case PrimitiveTypeKind.Decimal: return NpgsqlDbType.Numeric;
+                case PrimitiveTypeKind.Double: return NpgsqlDbType.Double;
+                case PrimitiveTypeKind.Single: return NpgsqlDbType.Real;
+                case PrimitiveTypeKind.DateTime: return NpgsqlDbType.Timestamp;
+                case PrimitiveTypeKind.Time: return NpgsqlDbType.Time;
+                case PrimitiveTypeKind.DateTimeOffset: return NpgsqlDbType.TimestampTz;
+                case PrimitiveTypeKind.Guid: return NpgsqlDbType.Uuid;
+                case PrimitiveTypeKind.String: return NpgsqlDbType.Text;
+            }
+            return NpgsqlDbType.Bytea; // spatial values travel as EWKB
+        }
+
+#pragma warning disable 618, 672
+        protected override DbSpatialServices DbGetSpatialServices(string manifestToken) { return Spatial.Services; }
+#pragma warning restore 618, 672
+
+        protected override DbSpatialDataReader GetDbSpatialDataReader(DbDataReader fromReader, string manifestToken)
+        {
+            return new PgSpatialReader(fromReader);
+        }
+
+        protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
+        {
+            if (connection.State == ConnectionState.Open) return true;
+            try
+            {
+                using (var c = new NpgsqlConnection(connection.ConnectionString)) { c.Open(); return true; }
+            }
+            catch (PostgresException e) when (e.SqlState == "3D000") { return false; }
+        }
+    }
+
+    /// <summary>Command definition: the SQL plus what the command needs to run it (parameters, result kinds, output names).</summary>
+    internal sealed class PgCommandDefinition : DbCommandDefinition
+    {
+        readonly string sql;
+        readonly SqlGenerator gen;
+        internal PgCommandDefinition(string sql, SqlGenerator gen) { this.sql = sql; this.gen = gen; }
+
+        public override DbCommand CreateCommand()
+        {
+            var c = new PgCommand { CommandText = sql, ResultKinds = gen.ResultKinds, OutputNames = gen.OutputNames, IsFunction = gen.IsFunction };
+            foreach (var p in gen.Params)
+            {
+                var np = new NpgsqlParameter(p.Name, NpgsqlServices.DbType(p.Kind)) { Direction = p.Direction };
+                if (p.HasValue) np.Value = NpgsqlServices.ParamValue(p.Value);
+                c.Parameters.Add(np);
+            }
+            return c;
+        }
+    }
+
+    /// <summary>EWKB ↔ DbGeography/DbGeometry, and the choice of spatial services.</summary>
+    internal static class Spatial
+    {
+        internal static readonly DbSpatialServices SqlServices = TrySqlServerTypes();
+        internal static bool UsesSqlServerTypes { get { return SqlServices != null; } }
+        internal static DbSpatialServices Services { get { return SqlServices ?? DbSpatialServices.Default; } }
+
+        static DbSpatialServices TrySqlServerTypes()
+        {
+            try
+            {
+                if (SqlProviderServices.SqlServerTypesAssemblyName == null)
+                    SqlProviderServices.SqlServerTypesAssemblyName = typeof(Microsoft.SqlServer.Types.SqlGeography).Assembly.FullName;
+#pragma warning disable 618
+                var s = ((DbProviderServices)SqlProviderServices.Instance).GetSpatialServices("2012");
+#pragma warning restore 618
+                // Probe the round trips this provider needs (binary in and out, provider values in).
+                var g = s.GeographyFromBinary(s.AsBinary(s.GeographyFromText("POINT(28.9 41.0)", 4326)), 4326);
+                s.GeographyFromProviderValue(Microsoft.SqlServer.Types.SqlGeography.Point(41.0, 28.9, 4326));
+                s.GeometryFromBinary(s.AsBinary(s.GeometryFromText("POINT(1 2)", 0)), 0);
+                return g.CoordinateSystemId == 4326 ? s : null;
+            }
+            catch (Exception e)
+            {
+                System.Diagnostics.Trace.TraceWarning("Stubs: SQL Server spatial types unusable, falling back to EF's default spatial services: " + e.Message);
+                return null;
+            }
+        }
+
+        static uint ReadUInt(byte[] b, int at, bool little)
+        {
+            return little ? (uint)(b[at] | b[at + 1] << 8 | b[at + 2] << 16 | b[at + 3] << 24)
+                          : (uint)(b[at + 3] | b[at + 2] << 8 | b[at + 1] << 16 | b[at] << 24);
+        }
+
+        static void WriteUInt(byte[] b, int at, uint v, bool little)
+        {
+            for (int i = 0; i < 4; i++) b[at + (little ? i : 3 - i)] = (byte)(v >> (8 * i));
+        }
+
+        internal static byte[] ToEwkb(object value)
+        {
+            byte[] wkb; int srid;
+            if (value is DbGeography g) { wkb = g.AsBinary(); srid = g.CoordinateSystemId; }
+            else { var m = (DbGeometry)value; wkb = m.AsBinary(); srid = m.CoordinateSystemId; }
+            bool little = wkb[0] == 1;
+            var e = new byte[wkb.Length + 4];
+            e[0] = wkb[0];
+            WriteUInt(e, 1, ReadUInt(wkb, 1, little) | 0x20000000, little);
+            WriteUInt(e, 5, (uint)srid, little);
+            Buffer.BlockCopy(wkb, 5, e, 9, wkb.Length - 5);
+            return e;
+        }
+
+        internal static byte[] FromEwkb(byte[] e, ref int srid)
+        {
+            bool little = e[0] == 1;
+            uint type = ReadUInt(e, 1, little);
+            if ((type & 0x20000000) == 0) return e;
+            srid = (int)ReadUInt(e, 5, little);
+            var w = new byte[e.Length - 4];
+            w[0] = e[0];
+            WriteUInt(w, 1, type & ~0x20000000u, little);
+            Buffer.BlockCopy(e, 9, w, 5, e.Length - 9);
+            return w;
+        }
+
+        // EF's own (operation-less) spatial services: used for values SQL Server's types cannot build here, since
+        // under Mono their native library is missing and anything but a point fails its validity check.
+        static readonly DbSpatialServices EfDefault = (DbSpatialServices)typeof(DbGeography).Assembly
+            .GetType("System.Data.Entity.Spatial.DefaultSpatialServices").GetField("Instance", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
+
+        internal static DbGeography Geography(byte[] ewkb)
+        {
+            int srid = DbGeography.DefaultCoordinateSystemId;
+            var wkb = FromEwkb(ewkb, ref srid);
+            try { return Services.GeographyFromBinary(wkb, srid); }
+            catch (Exception) when (SqlServices != null) { return EfDefault.GeographyFromBinary(wkb, srid); }
+        }
+
+        internal static DbGeometry Geometry(byte[] ewkb)
+        {
+            int srid = 0;
+            var wkb = FromEwkb(ewkb, ref srid);
+            try { return Services.GeometryFromBinary(wkb, srid); }
+            catch (Exception) when (SqlServices != null) { return EfDefault.GeometryFromBinary(wkb, srid); }
+        }
+    }
+
+    /// <summary>Reads spatial columns, which the generated SQL selects as ST_AsEWKB(...) bytes.</summary>
+    internal sealed class PgSpatialReader : DbSpatialDataReader
+    {
+        readonly DbDataReader r;
+        internal PgSpatialReader(DbDataReader r) { this.r = r; }
+
+        public override DbGeography GetGeography(int ordinal) { return Spatial.Geography((byte[])r.GetValue(ordinal)); }
+        public override DbGeometry GetGeometry(int ordinal) { return Spatial.Geometry((byte[])r.GetValue(ordinal)); }
+        public override bool IsGeographyColumn(int ordinal) { return KindName(ordinal).StartsWith("Geography"); }
+        public override bool IsGeometryColumn(int ordinal) { return KindName(ordinal).StartsWith("Geometry"); }
+
+        string KindName(int ordinal)
+        {
+            var p = r as PgDataReader;
+            return p == null ? "" : p.KindOf(ordinal).ToString();
+        }
+    }
+}
