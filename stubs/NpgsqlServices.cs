@@ -44,7 +44,9 @@ namespace Stubs
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
             var gen = new SqlGenerator();
-            var sql = gen.Generate(commandTree);
+            string sql;
+            try { sql = gen.Generate(commandTree); }
+            catch (NotSupportedException e) when (Environment.GetEnvironmentVariable("STUBS_TREE") != null) { throw new NotSupportedException(e.Message + "\n" + commandTree, e); }
             return new PgCommandDefinition(sql, gen);
         }
 
@@ -200,7 +202,11 @@ namespace Stubs
             int srid = DbGeography.DefaultCoordinateSystemId;
             var wkb = FromEwkb(ewkb, ref srid);
             try { return Services.GeographyFromBinary(wkb, srid); }
-            catch (Exception) when (SqlServices != null) { return EfDefault.GeographyFromBinary(wkb, srid); }
+            catch (Exception) when (SqlServices != null)
+            {
+                var v = new DbGeographyWellKnownValue { CoordinateSystemId = srid, WellKnownBinary = wkb, WellKnownText = new Wkb(wkb).Text() };
+                return EfDefault.GeographyFromProviderValue(EfDefault.CreateProviderValue(v));
+            }
         }
 
         internal static DbGeometry Geometry(byte[] ewkb)
@@ -208,7 +214,72 @@ namespace Stubs
             int srid = 0;
             var wkb = FromEwkb(ewkb, ref srid);
             try { return Services.GeometryFromBinary(wkb, srid); }
-            catch (Exception) when (SqlServices != null) { return EfDefault.GeometryFromBinary(wkb, srid); }
+            catch (Exception) when (SqlServices != null)
+            {
+                var v = new DbGeometryWellKnownValue { CoordinateSystemId = srid, WellKnownBinary = wkb, WellKnownText = new Wkb(wkb).Text() };
+                return EfDefault.GeometryFromProviderValue(EfDefault.CreateProviderValue(v));
+            }
+        }
+
+        /// <summary>WKB → WKT, so that values built by EF's default services still answer AsText().</summary>
+        sealed class Wkb
+        {
+            static readonly string[] Names = { "", "POINT", "LINESTRING", "POLYGON", "MULTIPOINT", "MULTILINESTRING", "MULTIPOLYGON", "GEOMETRYCOLLECTION" };
+            readonly byte[] b;
+            int at;
+            bool little;
+            internal Wkb(byte[] b) { this.b = b; }
+
+            uint U() { var v = ReadUInt(b, at, little); at += 4; return v; }
+
+            string D()
+            {
+                var bytes = new byte[8];
+                Buffer.BlockCopy(b, at, bytes, 0, 8);
+                at += 8;
+                if (little != BitConverter.IsLittleEndian) Array.Reverse(bytes);
+                return BitConverter.ToDouble(bytes, 0).ToString("R", System.Globalization.CultureInfo.InvariantCulture);
+            }
+
+            internal string Text() { var sb = new System.Text.StringBuilder(); Geom(sb, true); return sb.ToString(); }
+
+            void Geom(System.Text.StringBuilder sb, bool tagged)
+            {
+                little = b[at++] == 1;
+                uint t = U();
+                if ((t & 0x20000000) != 0) at += 4;
+                int dims = 2 + ((t & 0x80000000) != 0 ? 1 : 0) + ((t & 0x40000000) != 0 ? 1 : 0);
+                t &= 0xFFFF;
+                if (t > 1000) { dims += t >= 3000 ? 2 : 1; t %= 1000; }
+                if (tagged) sb.Append(Names[t]).Append(' ');
+                if (t == 1) { sb.Append('(').Append(Coord(dims)).Append(')'); return; }
+                if (t == 2) { Seq(sb, dims); return; }
+                uint n = U();
+                if (n == 0) { sb.Append("EMPTY"); return; }
+                sb.Append('(');
+                for (uint i = 0; i < n; i++)
+                {
+                    if (i > 0) sb.Append(", ");
+                    if (t == 3) Seq(sb, dims); else Geom(sb, t == 7);
+                }
+                sb.Append(')');
+            }
+
+            string Coord(int dims)
+            {
+                var parts = new string[dims];
+                for (int i = 0; i < dims; i++) parts[i] = D();
+                return string.Join(" ", parts);
+            }
+
+            void Seq(System.Text.StringBuilder sb, int dims)
+            {
+                uint n = U();
+                if (n == 0) { sb.Append("EMPTY"); return; }
+                sb.Append('(');
+                for (uint i = 0; i < n; i++) sb.Append(i > 0 ? ", " : "").Append(Coord(dims));
+                sb.Append(')');
+            }
         }
     }
 

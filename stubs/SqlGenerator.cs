@@ -477,7 +477,7 @@ namespace Stubs
                     var s = Rel(((DbElementExpression)e).Argument);
                     EnsureSelect(s);
                     var sql = ToSql(s, false);
-                    if (s.Out is string) return "(" + sql + ")";
+                    if (s.Out is string || !(e.ResultType.EdmType is StructuralType)) return "(" + sql + ")";
                     return ScalarSubqueries(s.Out, sql);
                 }
             }
@@ -504,6 +504,7 @@ namespace Stubs
             string op;
             if (BinOps.TryGetValue(e.ExpressionKind, out op))
             {
+                if (e is DbArithmeticExpression ar) return "(" + Sql(ar.Arguments[0]) + op + Sql(ar.Arguments[1]) + ")";
                 var b = (DbBinaryExpression)e;
                 return "(" + Sql(b.Left) + op + Sql(b.Right) + ")";
             }
@@ -527,7 +528,7 @@ namespace Stubs
                     throw new NotSupportedException("Stubs: row value used as a scalar (" + e.ExpressionKind + ")");
                 }
                 case DbExpressionKind.Not: return "(NOT " + Sql(((DbNotExpression)e).Argument) + ")";
-                case DbExpressionKind.UnaryMinus: return "(-" + Sql(((DbUnaryExpression)e).Argument) + ")";
+                case DbExpressionKind.UnaryMinus: return "(-" + Sql(((DbArithmeticExpression)e).Arguments[0]) + ")";
                 case DbExpressionKind.IsNull:
                 {
                     var v = Val(((DbIsNullExpression)e).Argument);
@@ -542,7 +543,14 @@ namespace Stubs
                     return sb.Append(" ELSE ").Append(Sql(c.Else)).Append(" END").ToString();
                 }
                 case DbExpressionKind.Cast:
-                    return "CAST(" + Sql(((DbCastExpression)e).Argument) + " AS " + PgType(e.ResultType) + ")";
+                {
+                    var arg = ((DbCastExpression)e).Argument;
+                    var to = PgType(e.ResultType);
+                    var from = Kind(arg.ResultType);
+                    bool fractional = from == PrimitiveTypeKind.Decimal || from == PrimitiveTypeKind.Double || from == PrimitiveTypeKind.Single;
+                    // SQL Server (and C#) truncate when casting to an integer; PostgreSQL rounds.
+                    return fractional && to.StartsWith("int") ? "CAST(trunc(" + Sql(arg) + ") AS " + to + ")" : "CAST(" + Sql(arg) + " AS " + to + ")";
+                }
                 case DbExpressionKind.Like:
                 {
                     var l = (DbLikeExpression)e;
