@@ -15,7 +15,7 @@ namespace Stubs
     /// Runs generated SQL through Npgsql. Procedure calls are read whole: output parameters are filled from the
     /// same-named columns of the first row, and a single non-output integer column becomes "rows affected".
     /// </summary>
-    internal sealed class PgCommand : DbCommand
+    internal sealed class PgCommand : DbCommand, ICloneable
     {
         readonly NpgsqlCommand holder = new NpgsqlCommand(); // only holds the parameters
         NpgsqlCommand running;
@@ -94,6 +94,15 @@ namespace Stubs
         {
             using (var r = ExecuteDbDataReader(CommandBehavior.Default))
                 return r.Read() ? r.GetValue(0) : null;
+        }
+
+        public object Clone()
+        {
+            var c = new PgCommand { CommandText = CommandText, CommandTimeout = CommandTimeout, CommandType = CommandType, Connection = Connection,
+                Transaction = Transaction, ResultKinds = ResultKinds, OutputNames = OutputNames, IsFunction = IsFunction };
+            foreach (NpgsqlParameter p in holder.Parameters)
+                c.Parameters.Add(new NpgsqlParameter(p.ParameterName, p.NpgsqlDbType) { Direction = p.Direction, Value = p.Value });
+            return c;
         }
 
         protected override void Dispose(bool disposing)
