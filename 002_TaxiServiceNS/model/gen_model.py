@@ -31,6 +31,7 @@ ENTITY_SETS = [
     'car_makes',                   # M34
     'car_years',                   # M36
     'City',                        # M01 M07
+    'ContactUs',                   # M27 (read by its procedures)
     'Credit_Promotion_Code',       # M23
     'Currencies',                  # M23 M24
     'Dashboard',                   # M09 C01
