@@ -100,12 +100,16 @@ namespace TaxiServiceNS
 
 
         /// <summary>
-        /// Active regions of the company within the organisation.
+        /// Active regions of the company within the organisation (the company's own organisation:
+        /// SaveRegion stores OrganizationOID as 1).
         /// </summary>
         public List<RegionObject> GetallRegions(int CompanyId, int OrgOID)
         {
             VelriRexEntities odbtaxiEntities = new VelriRexEntities();
-            return odbtaxiEntities.Region.Where(reg => reg.CompanyId == CompanyId && reg.OrganizationOID == OrgOID && reg.Status == "A").ToList()
+            return (from reg in odbtaxiEntities.Region
+                    join company in odbtaxiEntities.CallTaxiCompany on reg.CompanyId equals company.OID
+                    where reg.CompanyId == CompanyId && company.OrganisationOID == OrgOID && reg.Status == "A"
+                    select reg).ToList()
                 .Select(val => new RegionObject { OID = val.OID, RegionName = val.RegionName, CenterLat = val.CenterLat, CenterLong = val.CenterLong, radius = val.Radius, IsCompanyRegion = val.IsCompanyRegion }).ToList();
         }
     }
