@@ -32,7 +32,8 @@ ENTITY_SETS = [
     'car_years',                   # M36
     'City',                        # M01 M07
     'Credit_Promotion_Code',       # M23
-    'Currencies',                  # M23 M24
+    'Currencies',                  # M22 M23 M24
+    'Customers_TransactionTypes',  # M21 M22 (procedures)
     'Dashboard',                   # M09 C01
     'DiscountPromoCode',           # M24
     'Districts',                   # M14 M25
@@ -46,7 +47,10 @@ ENTITY_SETS = [
     'Driver_Trans_History',        # M13
     'DriverProofingDocuments',     # M10 M11
     'DriverRegisterRequests',      # M11 M12
+    'DriverPaymentTypeLookup',     # M20 M22 (procedures)
     'DriverRequestImages',         # M10 M11
+    'Drivers_Rating',              # M20 (GetDriversBallanceForCompany)
+    'Drivers_Wallet_Transactions', # M20 (procedures)
     'DriversExcptionList',         # M14
     'EnterpriseCustomers',         # M28
     'Fresh_BookType',              # M01
@@ -70,6 +74,7 @@ ENTITY_SETS = [
     'user_notifications',          # M15
     'Usergroup',                   # M08
     'UserTypes',                   # M01
+    'Wallet_Transactions',         # M21 (procedures)
 ]
 
 # Stored procedures that the jobs reach (JOBS.md, "Stored procedures reached by the jobs"), by
@@ -106,9 +111,11 @@ FUNCTIONS = [
 KEYS = {
     'AndroidBooking': 'BookingID',
     'Driver_Profile_Pic': 'DriverId',
+    'Drivers_Wallet_Transactions': 'Transaction_ID',
     'EnterpriseCustomers': 'EnterpriseCustomerId',
     'management_user_access': 'userid',
     'TaxiOfficeCustomer': 'CustomerID',
+    'Wallet_Transactions': 'Transaction_OID',
 }
 # Keys that the code assigns before the insert: no identity.
 NOT_IDENTITY = {
