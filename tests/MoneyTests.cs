@@ -27,7 +27,7 @@ namespace Tests
 
         static Driver NewDriver(int company, double balance)
         {
-            return Save(new Driver { DriverFirstName = TestData.Unique("driver"), CompanyId = company, Driver_Wallet_Balance = balance, Status = "A",
+            return Save(new Driver { DriverFirstName = TestData.Unique("driver"), CompanyId = company, Driver_Wallet_Balance = balance, Status = "A", Push_Token = "push",
                 DOJ = DateTime.Now, LicExpDate = DateTime.Now, CreatedAt = DateTime.Now, ModifiedAt = DateTime.Now });
         }
 
