@@ -33,7 +33,8 @@ ENTITY_SETS = [
     'City',                        # M01 M07
     'ContactUs',                   # M27 (read by its procedures)
     'Credit_Promotion_Code',       # M23
-    'Currencies',                  # M23 M24
+    'Currencies',                  # M22 M23 M24
+    'Customers_TransactionTypes',  # M21 M22 (procedures)
     'Dashboard',                   # M09 C01
     'DiscountPromoCode',           # M24
     'Districts',                   # M14 M25
@@ -47,7 +48,10 @@ ENTITY_SETS = [
     'Driver_Trans_History',        # M13
     'DriverProofingDocuments',     # M10 M11
     'DriverRegisterRequests',      # M11 M12
+    'DriverPaymentTypeLookup',     # M20 M22 (procedures)
     'DriverRequestImages',         # M10 M11
+    'Drivers_Rating',              # M20 (GetDriversBallanceForCompany)
+    'Drivers_Wallet_Transactions', # M20 (procedures)
     'DriversExcptionList',         # M14
     'EnterpriseCustomers',         # M28
     'Fresh_BookType',              # M01
@@ -71,6 +75,7 @@ ENTITY_SETS = [
     'user_notifications',          # M15
     'Usergroup',                   # M08
     'UserTypes',                   # M01
+    'Wallet_Transactions',         # M21 (procedures)
 ]
 
 # Stored procedures that the jobs reach (JOBS.md, "Stored procedures reached by the jobs"), by
@@ -107,9 +112,11 @@ FUNCTIONS = [
 KEYS = {
     'AndroidBooking': 'BookingID',
     'Driver_Profile_Pic': 'DriverId',
+    'Drivers_Wallet_Transactions': 'Transaction_ID',
     'EnterpriseCustomers': 'EnterpriseCustomerId',
     'management_user_access': 'userid',
     'TaxiOfficeCustomer': 'CustomerID',
+    'Wallet_Transactions': 'Transaction_OID',
 }
 # Keys that the code assigns before the insert: no identity.
 NOT_IDENTITY = {
