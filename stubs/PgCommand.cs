@@ -13,7 +13,8 @@ namespace Stubs
 {
     /// <summary>
     /// Runs generated SQL through Npgsql. Procedure calls are read whole: output parameters are filled from the
-    /// same-named columns of the first row, and a single non-output integer column becomes "rows affected".
+    /// same-named columns of the first row (a first row with nothing but outputs is dropped), and a single non-output
+    /// integer column becomes "rows affected".
     /// </summary>
     internal sealed class PgCommand : DbCommand, ICloneable
     {
@@ -81,6 +82,10 @@ namespace Stubs
                 && (first[0] is int || first[0] is long || first[0] is short)
                 && !outs.Any(o => string.Equals(o, table.Columns[0].ColumnName, StringComparison.OrdinalIgnoreCase)))
                 affected = Convert.ToInt32(first[0]);
+            // A procedure with output parameters and no rows returns one row that carries the outputs alone.
+            var items = table.Columns.Cast<DataColumn>().Where(c => !outs.Any(o => string.Equals(o, c.ColumnName, StringComparison.OrdinalIgnoreCase))).ToList();
+            if (outs.Length > 0 && table.Rows.Count == 1 && items.Count > 0 && items.All(c => first[c] is DBNull))
+                table.Rows.Remove(first);
             return new PgDataReader(table.CreateDataReader(), null, affected);
         }
 

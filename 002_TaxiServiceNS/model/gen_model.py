@@ -23,6 +23,7 @@ CALLER_DIRS = [os.path.join(ROOT, d, 'src') for d in ('001_TaxiServiceNS', '004_
 # jobs"). Login, User and RoleTypes are also read by AccessValidation.checkUserAccess.
 ENTITY_SETS = [
     'AndroidBooking',              # C01
+    'BookingWithNoCarsAvailable',  # M18 (GetBookingWithNoCarsAvailable)
     'app_location_address',        # M29 C04
     'BookType',                    # M01
     'CallTaxiCompany',             # M03, M04 isGroupExist, M09 checkDriverPhno
@@ -46,8 +47,10 @@ ENTITY_SETS = [
     'Driver_Trans_History',        # M13
     'DriverProofingDocuments',     # M10 M11
     'DriverRegisterRequests',      # M11 M12
+    'DriverRejectHistories',       # M17 M18 M31 (procedures)
     'DriverRequestImages',         # M10 M11
     'DriversExcptionList',         # M14
+    'DriverStatusTracker',         # M17 (procedures)
     'EnterpriseCustomers',         # M28
     'Fresh_BookType',              # M01
     'Fresh_CarType',               # M01
