@@ -895,7 +895,6 @@ $$;
 
 -- M16: the customer-app bookings of one day. The result names a column "districtId" as the filter
 -- parameter is named, so the rows are of a type of their own.
-DROP TYPE IF EXISTS "dbo"."CustomerAppBookings_Result" CASCADE;
 CREATE TYPE "dbo"."CustomerAppBookings_Result" AS (
     "BookingID" bigint, "CustomerOID" bigint, "DriverName" text, "DriverPhoneNo" text, "VehRegisterNo" text,
     "CustomerName" text, "CustomerNo" text, "FromPlace" text, "ToPlace" text, "BookingStatus" text,
