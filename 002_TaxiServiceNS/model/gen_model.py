@@ -23,6 +23,7 @@ CALLER_DIRS = [os.path.join(ROOT, d, 'src') for d in ('001_TaxiServiceNS', '004_
 # jobs"). Login, User and RoleTypes are also read by AccessValidation.checkUserAccess.
 ENTITY_SETS = [
     'AndroidBooking',              # C01
+    'BookingWithNoCarsAvailable',  # M18 (GetBookingWithNoCarsAvailable)
     'app_location_address',        # M29 C04
     'BookType',                    # M01
     'CallTaxiCompany',             # M03, M04 isGroupExist, M09 checkDriverPhno
@@ -49,10 +50,12 @@ ENTITY_SETS = [
     'DriverProofingDocuments',     # M10 M11
     'DriverRegisterRequests',      # M11 M12
     'DriverPaymentTypeLookup',     # M20 M22 (procedures)
+    'DriverRejectHistories',       # M17 M18 M31 (procedures)
     'DriverRequestImages',         # M10 M11
     'Drivers_Rating',              # M20 (GetDriversBallanceForCompany)
     'Drivers_Wallet_Transactions', # M20 (procedures)
     'DriversExcptionList',         # M14
+    'DriverStatusTracker',         # M17 (procedures)
     'EnterpriseCustomers',         # M28
     'Fresh_BookType',              # M01
     'Fresh_CarType',               # M01
