@@ -11,7 +11,10 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Infrastructure.DependencyResolution;
 using System.Data.Entity.Spatial;
 using System.Data.Entity.SqlServer;
+using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
+using System.Text.RegularExpressions;
 using Npgsql;
 using NpgsqlTypes;
 
@@ -28,10 +31,9 @@ namespace Stubs
 
         NpgsqlServices()
         {
-            // Make DbSpatialServices.Default (and this provider's spatial services) SQL Server's, when they work here.
-            if (Spatial.UsesSqlServerTypes)
-                AddDependencyResolver(new SingletonDependencyResolver<DbSpatialServices>(Spatial.Services,
-                    k => k == null || (k as DbProviderInfo)?.ProviderInvariantName == ProviderInvariantName));
+            // DbSpatialServices.Default: EF's default services, which also take SQL Server provider values (see MixedSpatialServices).
+            AddDependencyResolver(new SingletonDependencyResolver<DbSpatialServices>(MixedSpatialServices.Instance,
+                k => k == null || (k as DbProviderInfo)?.ProviderInvariantName == ProviderInvariantName));
         }
 
         protected override string GetDbProviderManifestToken(DbConnection connection) { return "2012"; }
@@ -129,7 +131,6 @@ namespace Stubs
     internal static class Spatial
     {
         internal static readonly DbSpatialServices SqlServices = TrySqlServerTypes();
-        internal static bool UsesSqlServerTypes { get { return SqlServices != null; } }
         internal static DbSpatialServices Services { get { return SqlServices ?? DbSpatialServices.Default; } }
 
         static DbSpatialServices TrySqlServerTypes()
@@ -168,8 +169,8 @@ namespace Stubs
         internal static byte[] ToEwkb(object value)
         {
             byte[] wkb; int srid;
-            if (value is DbGeography g) { wkb = g.AsBinary(); srid = g.CoordinateSystemId; }
-            else { var m = (DbGeometry)value; wkb = m.AsBinary(); srid = m.CoordinateSystemId; }
+            if (value is DbGeography g) { wkb = g.AsBinary() ?? new Wkt(g.AsText()).Bytes(); srid = g.CoordinateSystemId; }
+            else { var m = (DbGeometry)value; wkb = m.AsBinary() ?? new Wkt(m.AsText()).Bytes(); srid = m.CoordinateSystemId; }
             bool little = wkb[0] == 1;
             var e = new byte[wkb.Length + 4];
             e[0] = wkb[0];
@@ -194,7 +195,7 @@ namespace Stubs
 
         // EF's own (operation-less) spatial services: used for values SQL Server's types cannot build here, since
         // under Mono their native library is missing and anything but a point fails its validity check.
-        static readonly DbSpatialServices EfDefault = (DbSpatialServices)typeof(DbGeography).Assembly
+        internal static readonly DbSpatialServices EfDefault = (DbSpatialServices)typeof(DbGeography).Assembly
             .GetType("System.Data.Entity.Spatial.DefaultSpatialServices").GetField("Instance", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
 
         internal static DbGeography Geography(byte[] ewkb)
@@ -220,6 +221,8 @@ namespace Stubs
                 return EfDefault.GeometryFromProviderValue(EfDefault.CreateProviderValue(v));
             }
         }
+
+        internal static string Text(byte[] wkb) { return new Wkb(wkb).Text(); }
 
         /// <summary>WKB → WKT, so that values built by EF's default services still answer AsText().</summary>
         sealed class Wkb
@@ -280,6 +283,113 @@ namespace Stubs
                 for (uint i = 0; i < n; i++) sb.Append(i > 0 ? ", " : "").Append(Coord(dims));
                 sb.Append(')');
             }
+        }
+    }
+
+    /// <summary>WKT → WKB (little-endian, ISO codes for Z/ZM), for values that EF's default services hold as text only.</summary>
+    internal sealed class Wkt
+    {
+        static readonly string[] Names = { "", "POINT", "LINESTRING", "POLYGON", "MULTIPOINT", "MULTILINESTRING", "MULTIPOLYGON", "GEOMETRYCOLLECTION" };
+        readonly List<string> t;
+        readonly List<byte> o = new List<byte>();
+        readonly int dims;
+        int at;
+
+        internal Wkt(string text)
+        {
+            t = Regex.Matches(text, @"[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?|[A-Za-z]+|[(),]").Cast<Match>().Select(m => m.Value.ToUpperInvariant()).ToList();
+            int first = t.FindIndex(IsNumber);
+            while (first >= 0 && first + dims < t.Count && IsNumber(t[first + dims])) dims++;
+            dims = Math.Max(dims, 2);
+        }
+
+        static bool IsNumber(string s) { return char.IsDigit(s[s.Length - 1]) || s[s.Length - 1] == '.'; }
+
+        internal byte[] Bytes() { Geom(Tag()); return o.ToArray(); }
+
+        int Tag()
+        {
+            int type = Array.IndexOf(Names, t[at++]);
+            if (type < 1) throw new FormatException("Not well-known text: " + t[at - 1]);
+            return type;
+        }
+
+        void Geom(int type)
+        {
+            o.Add(1);
+            U((uint)(type + (dims == 3 ? 1000 : dims == 4 ? 3000 : 0)));
+            while (t[at] == "Z" || t[at] == "M" || t[at] == "ZM") at++;
+            if (t[at] == "EMPTY") { at++; if (type == 1) for (int i = 0; i < dims; i++) D(double.NaN); else U(0); return; }
+            if (type == 1) { bool p = t[at] == "("; if (p) at++; Coord(); if (p) Expect(")"); return; }
+            if (type == 2) { Seq(); return; }
+            int count = o.Count; uint n = 0;
+            U(0); Expect("(");
+            do { if (type == 3) Seq(); else Geom(type == 7 ? Tag() : type - 3); n++; } while (t[at++] == ",");
+            Patch(count, n);
+        }
+
+        void Seq()
+        {
+            int count = o.Count; uint n = 0;
+            U(0); Expect("(");
+            do { Coord(); n++; } while (t[at++] == ",");
+            Patch(count, n);
+        }
+
+        void Coord() { for (int i = 0; i < dims; i++) D(double.Parse(t[at++], System.Globalization.CultureInfo.InvariantCulture)); }
+        void Expect(string s) { if (t[at++] != s) throw new FormatException("Not well-known text: " + s + " expected"); }
+        void U(uint v) { o.AddRange(BitConverter.GetBytes(v)); if (!BitConverter.IsLittleEndian) o.Reverse(o.Count - 4, 4); }
+        void D(double v) { var b = BitConverter.GetBytes(v); if (!BitConverter.IsLittleEndian) Array.Reverse(b); o.AddRange(b); }
+        void Patch(int at, uint v) { var b = BitConverter.GetBytes(v); if (!BitConverter.IsLittleEndian) Array.Reverse(b); for (int i = 0; i < 4; i++) o[at + i] = b[i]; }
+    }
+
+    /// <summary>
+    /// DbSpatialServices.Default: EF's default services (values kept as well-known text/binary; PostGIS does the work in
+    /// queries), which also take SQL Server provider values (SqlGeography/SqlGeometry, e.g. SqlGeography.Point) through
+    /// their WKB and SRID. SQL Server's own services can't be the default here: under Mono they build points only.
+    /// The members not overridden here hand on to EF's default services (emitted once: DbSpatialServices has 121), the
+    /// typed ones that EF's lack (PointFromText, PolygonFromBinary, ...) to their untyped FromText/FromBinary.
+    /// </summary>
+    public abstract class MixedSpatialServices : DbSpatialServices
+    {
+        protected static readonly DbSpatialServices Inner = Spatial.EfDefault;
+        internal static readonly DbSpatialServices Instance = Emit();
+
+        public override DbGeography GeographyFromProviderValue(object providerValue)
+        {
+            var g = providerValue as Microsoft.SqlServer.Types.SqlGeography;
+            if (g == null) return Inner.GeographyFromProviderValue(providerValue);
+            var wkb = g.STAsBinary().Value;
+            return Inner.GeographyFromProviderValue(Inner.CreateProviderValue(new DbGeographyWellKnownValue
+                { CoordinateSystemId = g.STSrid.Value, WellKnownBinary = wkb, WellKnownText = Spatial.Text(wkb) }));
+        }
+
+        public override DbGeometry GeometryFromProviderValue(object providerValue)
+        {
+            var g = providerValue as Microsoft.SqlServer.Types.SqlGeometry;
+            if (g == null) return Inner.GeometryFromProviderValue(providerValue);
+            var wkb = g.STAsBinary().Value;
+            return Inner.GeometryFromProviderValue(Inner.CreateProviderValue(new DbGeometryWellKnownValue
+                { CoordinateSystemId = g.STSrid.Value, WellKnownBinary = wkb, WellKnownText = Spatial.Text(wkb) }));
+        }
+
+        static DbSpatialServices Emit()
+        {
+            var type = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Stubs.Spatial"), AssemblyBuilderAccess.Run)
+                .DefineDynamicModule("Stubs.Spatial").DefineType("Stubs.Spatial.Services", TypeAttributes.Public | TypeAttributes.Sealed, typeof(MixedSpatialServices));
+            var inner = typeof(MixedSpatialServices).GetField("Inner", BindingFlags.Static | BindingFlags.NonPublic);
+            foreach (var m in typeof(MixedSpatialServices).GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(m => m.IsAbstract))
+            {
+                var ps = m.GetParameters().Select(p => p.ParameterType).ToArray();
+                var il = type.DefineMethod(m.Name, (m.Attributes & MethodAttributes.MemberAccessMask) | MethodAttributes.Virtual | MethodAttributes.HideBySig, m.ReturnType, ps);
+                var g = il.GetILGenerator();
+                g.Emit(OpCodes.Ldsfld, inner);
+                for (short i = 1; i <= ps.Length; i++) g.Emit(OpCodes.Ldarg, i);
+                g.Emit(OpCodes.Callvirt, typeof(DbSpatialServices).GetMethod(Regex.Replace(m.Name, @"^(Geography|Geometry)\w+From(?=Text$|Binary$)", "$1From"), ps));
+                g.Emit(OpCodes.Ret);
+                type.DefineMethodOverride(il, m);
+            }
+            return (DbSpatialServices)Activator.CreateInstance(type.CreateType());
         }
     }
 
