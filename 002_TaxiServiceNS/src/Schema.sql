@@ -834,6 +834,35 @@ CREATE TABLE "dbo"."UserTypes" (
 -- ==== end of M16-M19 M30 M31 ====
 
 -- ==== Procedures: M25 M29 ====
+-- The active districts a back-office user may pick, for a live login of that user: all of them, or only the one
+-- district of the user's access scope (management_user_access.district; 0 or none means all districts).
+CREATE OR REPLACE FUNCTION "dbo"."GetDistrictList"("UserID" bigint, "Token" text)
+RETURNS TABLE("OID" integer, "DistrictName" text) LANGUAGE sql STABLE AS $$
+    SELECT d."OID", d."DistrictName"
+    FROM "dbo"."Districts" d
+    WHERE d."Is_Active"
+      AND EXISTS (SELECT 1 FROM "dbo"."Login" l WHERE l."UserOID" = "UserID" AND l."TokenID" = "Token" AND l."Status" = 'A')
+      AND COALESCE((SELECT a."district" FROM "dbo"."management_user_access" a WHERE a."userid" = "UserID"), 0) IN (0, d."OID")
+    ORDER BY d."DistrictName", d."OID";
+$$;
+
+-- The active district whose area (Districts.GeoLocation, in whatever SRID it was saved with) holds the point;
+-- districtOID 0 and no name when none does (the caller reads districtOID as an int).
+CREATE OR REPLACE FUNCTION "dbo"."GetPointDistrict"("lng" text, "lat" text, INOUT "districtOID" integer, INOUT "districtName" text)
+LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT d."OID", d."DistrictName" INTO "districtOID", "districtName"
+    FROM "dbo"."Districts" d
+    WHERE d."Is_Active"
+      AND ST_Covers(d."GeoLocation", ST_SetSRID(ST_MakePoint("lng"::double precision, "lat"::double precision), ST_SRID(d."GeoLocation")))
+    ORDER BY ST_Area(d."GeoLocation"), d."OID"
+    LIMIT 1;
+    IF NOT FOUND THEN
+        "districtOID" := 0;
+        "districtName" := NULL;
+    END IF;
+END;
+$$;
 
 -- ==== end of M25 M29 ====
 
