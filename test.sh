@@ -6,5 +6,5 @@ cd "$(dirname "$0")"
 rm -f /tmp/sms_gateway.log
 python3 stubs/sms_gateway.py 8099 /tmp/sms_gateway.log &
 gateway=$!
-trap 'kill $gateway' EXIT
+trap 'kill $gateway 2>/dev/null || true' EXIT
 dotnet test tests/Tests.csproj "$@"

@@ -25,7 +25,7 @@ namespace Tests
             }
         }
 
-        static int District() { return Add(new Districts { DistrictName = TestData.Unique("district"), Is_Active = true }).OID; }
+        static int District() { return TestData.District(); }
 
         static Driver Driver(int company, int district)
         {

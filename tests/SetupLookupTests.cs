@@ -98,14 +98,7 @@ namespace Tests
         {
             var admin = TestData.User(6);
             var subAdmin = TestData.User(5);
-            int district;
-            using (var db = new VelriRexEntities())
-            {
-                var row = new Districts { DistrictName = TestData.Unique("district"), Is_Active = true };
-                db.Districts.Add(row);
-                db.SaveChanges();
-                district = row.OID;
-            }
+            int district = TestData.District();
             var tariff = new MinistryTariffObject
             {
                 TariffName = TestData.Unique("sedan"), District_OID = district, ServiceType = 2, Currency_OID = 1, StartCharge_Day = 5, StartCharge_Night = 6,

@@ -16,6 +16,25 @@ namespace Tests
             return prefix + Interlocked.Increment(ref sequence);
         }
 
+        /// <summary>
+        /// A district with every column that GetCities reads, far from the points the tests use.
+        /// </summary>
+        public static int District(bool active = true)
+        {
+            using (var db = new VelriRexEntities())
+            {
+                var district = new Districts
+                {
+                    DistrictName = Unique("district"), Is_Active = active, SearchDistance = 1, Points = 0, PointCoversionRate = 0, PointsBonusPerUnit = 0,
+                    DriverPoints = 0, DriverPointCoversionRate = 0, DriverPointsBonusPerUnit = 0,
+                    GeoLocation = System.Data.Entity.Spatial.DbGeometry.FromText("POLYGON((-60 -60, -59.9 -60, -59.9 -59.9, -60 -59.9, -60 -60))", 4326)
+                };
+                db.Districts.Add(district);
+                db.SaveChanges();
+                return district.OID;
+            }
+        }
+
         public static int Organisation()
         {
             using (var db = new VelriRexEntities())
