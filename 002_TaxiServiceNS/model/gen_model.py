@@ -66,10 +66,13 @@ ENTITY_SETS = [
     'Region',                      # M06
     'RoleTypes',                   # M01 M08, access check
     'TaxiOfficeCustomer',          # C01 C04
+    'TripEnd',                     # C06 C07, read by the collection and trip procedures
+    'TripStart',                   # C07, read by GetTotalTripCollectionLevel3
     'User',                        # M01 M08 C10, access check
     'user_notifications',          # M15
     'Usergroup',                   # M08
     'UserTypes',                   # M01
+    'VehiclesLocations',           # C08, read by GetDriverDailyRoute and GetBookingRoute
 ]
 
 # Stored procedures that the jobs reach (JOBS.md, "Stored procedures reached by the jobs"), by
