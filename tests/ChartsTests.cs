@@ -28,11 +28,12 @@ namespace Tests
             }
         }
 
-        static void Trip(int company, int driver, string imei, DateTime start, DateTime end, double amount, double distance, string duration, long? booking = null)
+        static void Trip(int company, int driver, string imei, DateTime start, DateTime end, double amount, double distance, string duration, long? booking = null, bool started = true)
         {
             using (var db = new VelriRexEntities())
             {
-                db.TripStart.Add(new TripStart { IMEIno = imei, DriverOID = driver, BookingID = booking, Date = start.Date, Time = start.TimeOfDay, companyId = company });
+                if (started)
+                    db.TripStart.Add(new TripStart { IMEIno = imei, DriverOID = driver, BookingID = booking, Date = start.Date, Time = start.TimeOfDay, companyId = company });
                 db.TripEnd.Add(new TripEnd { IMEIno = imei, BookingID = booking, Date = end.Date, Time = end.TimeOfDay, Amount = amount, Distance = distance, Duration = duration, companyId = company });
                 db.SaveChanges();
             }
@@ -170,13 +171,14 @@ namespace Tests
             Trip(company, ali, imei, Day.AddHours(14).AddMinutes(5), Day.AddHours(15).AddMinutes(25), 12.5, 10, "01:20:33", booking);
             Trip(company, bea, imei, Day.AddDays(1).AddHours(9), Day.AddDays(1).AddHours(9.5), 4, 3, "00:30:00");
             Trip(company, bea, TestData.Unique("imei"), Day.AddDays(1).AddHours(9), Day.AddDays(1).AddHours(9.5), 40, 30, "00:30:00");
+            Trip(company, bea, imei, Day.AddDays(1).AddHours(11), Day.AddDays(1).AddHours(11.75), 6, 5, "00:45:00", null, false);
             Func<string, string, JArray> trips = (token, vehicle) =>
                 Rows(service.GetAllTrips(user.Item1.ToString(), token, At(Day), At(Day.AddDays(1).AddHours(23)), vehicle, company.ToString()));
 
             var rows = trips(user.Item2, imei);
-            Assert.Equal(new[] { booking + "|Ali Driver|Ann|02:05 PM|03:25 PM|01:20|12.50", "0|Bea Driver||09:00 AM|09:30 AM|00:30|4.00" },
+            Assert.Equal(new[] { booking + "|Ali Driver|Ann|02:05 PM|03:25 PM|01:20|12.50", "0|Bea Driver||09:00 AM|09:30 AM|00:30|4.00", "0|||11:00 AM|11:45 AM|00:45|6.00" },
                 rows.Select(r => r["BookingID"] + "|" + r["DriverName"] + "|" + r["CustomerName"] + "|" + r["TripStartTime"] + "|" + r["TripEndTime"] + "|" + r["Duration"] + "|" + r["TotalFare"]));
-            Assert.Equal(3, trips(user.Item2, "all").Count);
+            Assert.Equal(4, trips(user.Item2, "all").Count);
             Assert.Empty(trips("wrong", imei));
         }
 

@@ -1110,19 +1110,22 @@ $$;
 
 -- C07: the trips of one vehicle (imeiNo; 'all', '0' or '' for every vehicle) of the company in the
 -- period, each with its start and end times, driver and booking (BookingID 0 for a trip without one),
--- for a user whose token is valid (none otherwise). A trip's duration is the meter's, or else the
--- time from its start to its end.
+-- for a user whose token is valid (none otherwise). A trip's start is the vehicle's last start before
+-- its end with no other trip ended in between; without one, its end less its duration. A trip's
+-- duration is the meter's, or else the time from its start to its end.
 CREATE OR REPLACE FUNCTION "dbo"."GetTotalTripCollectionLevel3"("userId" integer, "token" text, "fromDate" timestamp, "toDate" timestamp,
     "imeiNo" text, "companyId" integer)
 RETURNS TABLE("BookingID" bigint, "drivername" text, "TripStartTime" time, "TripEndTime" time, "Date" timestamp,
     "Amount" double precision, "Duration" text, "Distance" double precision, "CustomerName" text, "BookedFrom" text)
 LANGUAGE sql STABLE AS $$
-SELECT coalesce(te."BookingID", 0), coalesce(btrim(concat(d."DriverFirstName", ' ', d."DriverLastName")), b."DriverName"),
-       ts.at::time, te.at::time, te."Date", te."Amount",
+SELECT coalesce(te."BookingID", 0), coalesce(nullif(btrim(concat(d."DriverFirstName", ' ', d."DriverLastName")), ''), b."DriverName"),
+       coalesce(ts.at, te.at - (interval '1 second' * "dbo"."Charts_Seconds"(te."Duration")))::time, te.at::time, te."Date", te."Amount",
        coalesce(te."Duration", to_char(te.at - ts.at, 'HH24:MI:SS')), te."Distance", b."CustomerName", b."BookedFrom"
 FROM (SELECT t.*, "dbo"."Charts_At"(t."Date", t."Time") AS at FROM "dbo"."TripEnd" t) te
 LEFT JOIN LATERAL (SELECT s."DriverOID", "dbo"."Charts_At"(s."Date", s."Time") AS at FROM "dbo"."TripStart" s
                    WHERE s."IMEIno" = te."IMEIno" AND "dbo"."Charts_At"(s."Date", s."Time") <= te.at
+                     AND NOT EXISTS (SELECT 1 FROM "dbo"."TripEnd" e WHERE e."IMEIno" = te."IMEIno" AND e."OID" <> te."OID"
+                                     AND "dbo"."Charts_At"(e."Date", e."Time") BETWEEN "dbo"."Charts_At"(s."Date", s."Time") AND te.at)
                    ORDER BY "dbo"."Charts_At"(s."Date", s."Time") DESC LIMIT 1) ts ON true
 LEFT JOIN "dbo"."Driver" d ON d."OID" = ts."DriverOID"
 LEFT JOIN "dbo"."AndroidBooking" b ON b."BookingID" = te."BookingID"
