@@ -47,6 +47,7 @@ ENTITY_SETS = [
     'DriverProofingDocuments',     # M10 M11
     'DriverRegisterRequests',      # M11 M12
     'DriverRequestImages',         # M10 M11
+    'Drivers_Wallet_Transactions', # M13 (Add_DriverWalletTransaction)
     'DriversExcptionList',         # M14
     'EnterpriseCustomers',         # M28
     'Fresh_BookType',              # M01
@@ -106,6 +107,7 @@ FUNCTIONS = [
 KEYS = {
     'AndroidBooking': 'BookingID',
     'Driver_Profile_Pic': 'DriverId',
+    'Drivers_Wallet_Transactions': 'Transaction_ID',
     'EnterpriseCustomers': 'EnterpriseCustomerId',
     'management_user_access': 'userid',
     'TaxiOfficeCustomer': 'CustomerID',
