@@ -267,10 +267,7 @@ namespace TaxiServiceNS
         public byte? RegisteredFrom { get; set; }
         [DataMember]
         public byte? Viewed { get; set; }
-        /// <summary>
-        /// This member has no DataMember attribute, so it is never serialized; it stays null on any
-        /// object received over the wire.
-        /// </summary>
+        [DataMember]
         public string TokenID { get; set; }
     }
 }
