@@ -53,7 +53,7 @@ ENTITY_SETS = [
     'DriverRejectHistories',       # M17 M18 M31 (procedures)
     'DriverRequestImages',         # M10 M11
     'Drivers_Rating',              # M20 (GetDriversBallanceForCompany)
-    'Drivers_Wallet_Transactions', # M20 (procedures)
+    'Drivers_Wallet_Transactions', # M13 M20 (procedures)
     'DriversExcptionList',         # M14
     'DriverStatusTracker',         # M17 (procedures)
     'EnterpriseCustomers',         # M28

@@ -973,7 +973,113 @@ CREATE TABLE "dbo"."Wallet_Transactions" (
 -- ==== end of M08 ====
 
 -- ==== Procedures: M09-M15 ====
+-- GetDriverIMEINo: the device (IMEI) of the active driver with this mobile number (DriverAccount.GetDriverInfo).
+CREATE OR REPLACE FUNCTION "dbo"."GetDriverIMEINo"("DriverMobile" text)
+RETURNS TABLE("IMEINumber" text, "OID" integer, "DriverFirstName" text) LANGUAGE sql AS $$
+    SELECT d."IMEINumber", d."OID", d."DriverFirstName"
+    FROM "dbo"."Driver" d
+    WHERE d."CorporateMobileNumber" = "DriverMobile" AND d."Status" = 'A'
+    ORDER BY d."OID";
+$$;
 
+-- InsertDriver: a back-office user (CreatedBy with his login token) adds a driver and the driver's
+-- dashboard line. result: the new driver's OID, or access_denied / err_username / err_mobile /
+-- err_emei / err_plate when the token is not the user's or an active driver already has the value.
+CREATE OR REPLACE FUNCTION "dbo"."InsertDriver"("DriverFirstName" text, "DOJ" timestamp, "CreatedBy" integer,
+    "CreatedAt" timestamp, "CorporateMobileNumber" text, "CompanyId" integer, "VehRegistrationNo" text,
+    "VehicleType" text, "IMEINumber" text, "IMEINumber2" text, "SimNumber" text, "CarTypeOID" integer,
+    "Show_Car_In_CutomerApp" boolean, "UserName" text, "Password" text, "DataSimCard" text, "TokenID" text,
+    INOUT "result" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE new_oid integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM "dbo"."Login" l WHERE l."UserOID" = "CreatedBy" AND l."TokenID" = "TokenID" AND l."Status" = 'A') THEN
+        "result" := 'access_denied'::text; RETURN;
+    END IF;
+    IF EXISTS (SELECT 1 FROM "dbo"."Driver" d WHERE d."Status" = 'A' AND d."UserName" = "UserName") THEN
+        "result" := 'err_username'::text; RETURN;
+    END IF;
+    IF EXISTS (SELECT 1 FROM "dbo"."Driver" d WHERE d."Status" = 'A' AND d."CorporateMobileNumber" = "CorporateMobileNumber") THEN
+        "result" := 'err_mobile'::text; RETURN;
+    END IF;
+    IF EXISTS (SELECT 1 FROM "dbo"."Driver" d WHERE d."Status" = 'A' AND d."IMEINumber" = "IMEINumber") THEN
+        "result" := 'err_emei'::text; RETURN;
+    END IF;
+    IF EXISTS (SELECT 1 FROM "dbo"."Driver" d WHERE d."Status" = 'A' AND d."VehRegistrationNo" = "VehRegistrationNo") THEN
+        "result" := 'err_plate'::text; RETURN;
+    END IF;
+    INSERT INTO "dbo"."Driver" ("DriverFirstName", "DOJ", "LicExpDate", "CreatedBy", "CreatedAt", "ModifiedBy", "ModifiedAt",
+        "Status", "CorporateMobileNumber", "CompanyId", "VehRegistrationNo", "VehicleType", "IMEINumber", "IMEINumber2",
+        "SimNumber", "CarTypeOID", "Show_Car_In_CutomerApp", "UserName", "Password", "DataSimCard", "Driver_Wallet_Balance",
+        "Is_Car_Owned_By_Company", "Blocked_ForDebit", "IsLocked", "driver_class", "WeeklyTripsCount")
+    VALUES ("DriverFirstName", "DOJ", "DOJ", "CreatedBy", "CreatedAt", "CreatedBy", "CreatedAt",
+        'A', "CorporateMobileNumber", "CompanyId", "VehRegistrationNo", "VehicleType", "IMEINumber", "IMEINumber2",
+        "SimNumber", "CarTypeOID", "Show_Car_In_CutomerApp", "UserName", "Password", "DataSimCard", 0,
+        'Y', false, false, 1, 0)
+    RETURNING "OID" INTO new_oid;
+    INSERT INTO "dbo"."Dashboard" ("IMEIno", "CarType", "DriverOID", "CompanyId", "DriverName", "DriverPhoneNo", "VehRegisterNo")
+    VALUES ("IMEINumber", "CarTypeOID", new_oid, "CompanyId", "DriverFirstName", "CorporateMobileNumber", "VehRegistrationNo");
+    "result" := new_oid::text;
+END $$;
+
+-- RemoveDriver: a back-office user (ModifiedBy with his login token) deactivates a driver of the
+-- company and takes the driver's line off the dashboard. result: 1, 0 when the company has no
+-- such active driver, access_denied when the token is not the user's.
+CREATE OR REPLACE FUNCTION "dbo"."RemoveDriver"("DriverOID" integer, "CompanyId" integer, "ModifiedBy" integer,
+    "ModifiedAt" timestamp, "TokenID" text, INOUT "result" text) LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM "dbo"."Login" l WHERE l."UserOID" = "ModifiedBy" AND l."TokenID" = "TokenID" AND l."Status" = 'A') THEN
+        "result" := 'access_denied'::text; RETURN;
+    END IF;
+    UPDATE "dbo"."Driver" d SET "Status" = 'I', "ModifiedBy" = "ModifiedBy", "ModifiedAt" = "ModifiedAt"
+    WHERE d."OID" = "DriverOID" AND d."CompanyId" = "CompanyId" AND d."Status" = 'A';
+    IF NOT FOUND THEN
+        "result" := '0'::text; RETURN;
+    END IF;
+    DELETE FROM "dbo"."Dashboard" b WHERE b."DriverOID" = "DriverOID";
+    "result" := '1';
+END $$;
+
+-- Add_DriverWalletTransaction (also reached here through AddDriverHistoryTrans) is in the M20-M24 M33 section.
+
+-- prepare_notifications: writes one user_notifications row per recipient of a message under the
+-- batch number: active drivers (type D/driver; android push, or sms) and app customers
+-- (type U/customer; push on their device platform, or sms); any other type reaches both. cityId
+-- 0 means every district, an empty mobile every number, an empty appCode every app. Returns
+-- the number of rows written.
+CREATE OR REPLACE FUNCTION "dbo"."prepare_notifications"("cityId" integer, "type" text, "title" text, "msg" text,
+    "mobile" text, "batchNo" text, "platform" text, "appCode" text)
+RETURNS integer LANGUAGE plpgsql AS $$
+#variable_conflict use_variable
+DECLARE sms boolean := lower(COALESCE("platform", '')) = 'sms';
+        wanted text := lower(COALESCE("platform", ''));
+        n integer;
+BEGIN
+    INSERT INTO "dbo"."user_notifications" ("batchno", "userid", "mobileno", "push_token", "platform", "msg", "title",
+        "msg_datetime", "user_type", "appcode")
+    SELECT "batchNo", r.userid, r.mobileno, r.push_token, r.platform, "msg", "title", now()::timestamp, r.user_type, r.appcode
+    FROM (
+        SELECT d."OID" AS userid, d."CorporateMobileNumber" AS mobileno, d."Push_Token" AS push_token,
+               CASE WHEN sms THEN 'sms' ELSE 'android' END AS platform, 'driver' AS user_type, d."appcode" AS appcode,
+               d."DistrictOID" AS district
+        FROM "dbo"."Driver" d
+        WHERE d."Status" = 'A' AND COALESCE("type", '') NOT IN ('U', 'customer')
+          AND (sms OR wanted IN ('', 'all', 'android'))
+        UNION ALL
+        SELECT c."OID"::integer, c."MobileNo", c."Push_Token",
+               CASE WHEN sms THEN 'sms' ELSE lower(c."Device_Platform") END, 'customer', c."appcode", c."DistrictOID"
+        FROM "dbo"."Fresh_CustomerLogin" c
+        WHERE c."Status" = 'A' AND COALESCE("type", '') NOT IN ('D', 'driver')
+          AND (sms OR wanted IN ('', 'all') OR lower(c."Device_Platform") = wanted)
+    ) r
+    WHERE (COALESCE("cityId", 0) = 0 OR r.district = "cityId")
+      AND (COALESCE("mobile", '') = '' OR r.mobileno = "mobile")
+      AND (COALESCE("appCode", '') = '' OR r.appcode = "appCode")
+      AND CASE WHEN sms THEN COALESCE(r.mobileno, '') <> '' ELSE COALESCE(r.push_token, '') <> '' AND r.platform IS NOT NULL END;
+    GET DIAGNOSTICS n = ROW_COUNT;
+    RETURN n;
+END $$;
 -- ==== end of M09-M15 ====
 
 -- ==== Procedures: M20-M24 M33 ====
