@@ -18,12 +18,12 @@ namespace Tests
     public class DriversTests
     {
         // The stand-in SMS gateway that test.sh starts (port 8099, log /tmp/sms_gateway.log).
-        static readonly string GatewayLog = Environment.GetEnvironmentVariable("SMS_GATEWAY_LOG") ?? "/tmp/sms_gateway.log";
+        static readonly string GatewayLog = "/tmp/sms_gateway.log";
         readonly ManagmentServices service = new ManagmentServices();
 
         public DriversTests()
         {
-            WebRequest.DefaultWebProxy = new WebProxy(Environment.GetEnvironmentVariable("SMS_GATEWAY") ?? "http://127.0.0.1:8099");
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:8099");
         }
 
         // A request body as the host reads it (DataContract JSON).
