@@ -24,6 +24,7 @@ CALLER_DIRS = [os.path.join(ROOT, d, 'src') for d in ('001_TaxiServiceNS', '004_
 ENTITY_SETS = [
     'AndroidBooking',              # C01
     'app_location_address',        # M29 C04
+    'BookingSchedule',             # C02 (procedures only)
     'BookType',                    # M01
     'CallTaxiCompany',             # M03, M04 isGroupExist, M09 checkDriverPhno
     'car_colors',                  # M36
@@ -70,6 +71,7 @@ ENTITY_SETS = [
     'user_notifications',          # M15
     'Usergroup',                   # M08
     'UserTypes',                   # M01
+    'VehicleQueueSummary',         # C03 (procedures only)
 ]
 
 # Stored procedures that the jobs reach (JOBS.md, "Stored procedures reached by the jobs"), by
