@@ -25,6 +25,7 @@ ENTITY_SETS = [
     'AndroidBooking',              # C01
     'BookingWithNoCarsAvailable',  # M18 (GetBookingWithNoCarsAvailable)
     'app_location_address',        # M29 C04
+    'BookingSchedule',             # C02 (procedures only)
     'BookType',                    # M01
     'CallTaxiCompany',             # M03, M04 isGroupExist, M09 checkDriverPhno
     'car_colors',                  # M36
@@ -82,6 +83,7 @@ ENTITY_SETS = [
     'UserTypes',                   # M01
     'Wallet_Transactions',         # M21 (procedures)
     'VehiclesLocations',           # C08, read by GetDriverDailyRoute and GetBookingRoute
+    'VehicleQueueSummary',         # C03 (procedures only)
 ]
 
 # Stored procedures that the jobs reach (JOBS.md, "Stored procedures reached by the jobs"), by
