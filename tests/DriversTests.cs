@@ -107,7 +107,6 @@ namespace Tests
                 db.driver_classes.Add(cls);
                 db.SaveChanges();
                 created.driver_class = cls.oid;
-                created.Wasl_OverallEligibility = "VALID";
                 db.SaveChanges();
                 db.Database.ExecuteSqlCommand("UPDATE dbo.\"Dashboard\" SET geom = ST_GeomFromText('POINT(35.2 31.9)', 4326) WHERE \"DriverOID\" = @p0", oid);
             }
@@ -115,17 +114,18 @@ namespace Tests
 
             Assert.Equal(oid.ToString(), service.ModifyDriver(Wire<DriverObject>(string.Format(
                 "{{\"OID\":{0},\"CompanyId\":{1},\"DriverFirstName\":\"Ali B\",\"ModifiedBy\":{2},\"TokenID\":\"{3}\",\"TypeCode\":\"0\"}}", oid, company, user.Item1, user.Item2))));
+            mobile = Mobile();
             var update = new DriverRegisterObj { OID = oid, CreatedBy = user.Item1, TokenID = user.Item2, name = "Ali C", mobile = mobile, company = company,
                 ID = TestData.Unique("id"), imei = imei, service_type = 3, plate = TestData.Unique("P"), letters = "XY", app_enabled = false, make = "Kia", model = "Rio" };
-            Assert.Equal("\"success\"", service.UpdateDriver(update));
+            Assert.Equal("\"success\"", service.UpdateDriver(update)); // CreateDriver's driver is not yet cleared by Wasl
             using (var db = new VelriRexEntities())
             {
                 var driver = db.Driver.Single(d => d.OID == oid);
-                Assert.Equal(new object[] { "Ali C", 3, false }, new object[] { driver.DriverFirstName, driver.CarTypeOID, driver.Show_Car_In_CutomerApp });
+                Assert.Equal(new object[] { 3, true }, new object[] { driver.CarTypeOID, driver.Show_Car_In_CutomerApp }); // the app flag stays
                 Assert.False(db.Dashboard.Any(d => d.DriverOID == oid)); // UpdateDriver takes the line off the dashboard
             }
-            var listed = JArray.Parse(service.GetCompanyDrivers(company.ToString(), user.Item1.ToString(), user.Item2));
-            Assert.Equal(oid, (int)listed.Single()["driver"]["OID"]);
+            var listed = JArray.Parse(service.GetCompanyDrivers(company.ToString(), user.Item1.ToString(), user.Item2)).Single()["driver"];
+            Assert.Equal(new object[] { oid, "Ali C", mobile }, new object[] { (int)listed["OID"], (string)listed["DriverFirstName"], (string)listed["CorporateMobileNumber"] });
 
             Assert.Equal("\"1\"", service.RemoveDriver(new DriverSetupObject { DriverOID = oid, CompanyId = company, ModifiedBy = user.Item1, TokenID = user.Item2 }));
             Assert.Equal("0", service.checkDriverPhno(mobile, org.ToString(), company.ToString()));
@@ -155,8 +155,11 @@ namespace Tests
             Assert.Equal("\"err_emei\"", service.UpdateDriver(update));
             update.imei = driver.IMEINumber;
             Assert.Equal("\"saved_not_enabled\"", service.UpdateDriver(update)); // Wasl not checked: the app flag stays
+            var cleared = new DriverRegisterObj { OID = taken.OID, CreatedBy = user.Item1, TokenID = user.Item2, mobile = taken.CorporateMobileNumber, company = company,
+                ID = TestData.Unique("id"), plate = TestData.Unique("P"), imei = taken.IMEINumber, app_enabled = false };
+            Assert.Equal("\"success\"", service.UpdateDriver(cleared)); // Wasl cleared: the app flag follows
             using (var db = new VelriRexEntities())
-                Assert.False(db.Driver.Single(d => d.OID == driver.OID).Show_Car_In_CutomerApp);
+                Assert.Equal(new bool?[] { false, false }, new[] { driver.OID, taken.OID }.Select(o => db.Driver.Single(d => d.OID == o).Show_Car_In_CutomerApp));
 
             Assert.Equal("null", service.GetCompanyDrivers(company.ToString(), user.Item1.ToString(), user.Item2)); // no access row
             Assert.Equal("\"0\"", service.RemoveDriver(new DriverSetupObject { DriverOID = driver.OID, CompanyId = other, ModifiedBy = user.Item1, TokenID = user.Item2 }));
@@ -263,14 +266,7 @@ namespace Tests
         {
             var user = TestData.User(5);
             Driver driver = NewDriver(TestData.Company(TestData.Organisation()));
-            int district;
-            using (var db = new VelriRexEntities())
-            {
-                var d = new Districts { DistrictName = TestData.Unique("district"), Is_Active = true };
-                db.Districts.Add(d);
-                db.SaveChanges();
-                district = d.OID;
-            }
+            int district = TestData.District();
             Assert.Equal("access_denied", service.AddDriverToExcptionList(driver.OID.ToString(), driver.IMEINumber, district.ToString(), user.Item1.ToString(), "wrong"));
             string oid = service.AddDriverToExcptionList(driver.OID.ToString(), driver.IMEINumber, district.ToString(), user.Item1.ToString(), user.Item2);
             var entry = JArray.Parse(service.GetDriversExcptionList(user.Item1.ToString(), user.Item2)).Single(e => (string)e["OID"] == oid);

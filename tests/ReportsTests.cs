@@ -187,16 +187,17 @@ namespace Tests
             int company = TestData.Company(TestData.Organisation()), district = District();
             var march = new DateTime(2023, 3, 1);
             Fresh_CustomerLogin c1 = Customer(district, march.AddHours(8)), c2 = Customer(district, march.AddHours(9)),
-                c3 = Customer(district, march.AddDays(1)), c4 = Customer(district, march.AddDays(33));
+                c3 = Customer(district, march.AddDays(1)), c4 = Customer(district, march.AddDays(33)), c5 = Customer(district, march.AddHours(10));
             Booking(company, district, march.AddDays(5), b => b.CustomerOID = c1.OID);
             Booking(company, district, march.AddDays(40), b => b.CustomerOID = c3.OID);
             string uid = user.Item1.ToString(), token = user.Item2, dist = district.ToString();
 
-            Assert.Equal("2023-03-01 2 1 1;2023-03-02 1 1 0;2023-04-03 1 0 1",
+            // registered, whole-number percentage that booked, not booked
+            Assert.Equal("2023-03-01 3 33 2;2023-03-02 1 100 0;2023-04-03 1 0 1",
                 Figures(JArray.Parse(service.GetDailyDownloadsKPIs(dist, "2023-03-01", "2023-04-30", uid, token))));
-            Assert.Equal("2023-03 3 2 1;2023-04 1 0 1", Figures(JArray.Parse(service.GetMonthlyDownloadsKPIs(dist, "2023-03-01", "2023-04-30", uid, token))));
-            Assert.Equal("2023-03-01 2 1 1", Figures(JArray.Parse(service.GetDailyDownloadsKPIs(dist, "2023-03-01", "2023-03-01", uid, token))));
-            Assert.Equal(c2.CustomerName + "," + c4.CustomerName, Ids(JArray.Parse(service.GetDownloadsDetailsKPIs(dist, "2023-03-01", "2023-04-30", "0", uid, token)), "CustomerName"));
+            Assert.Equal("3 4 50 2;4 1 0 1", Figures(JArray.Parse(service.GetMonthlyDownloadsKPIs(dist, "2023-03-01", "2023-04-30", uid, token))));
+            Assert.Equal("2023-03-01 3 33 2", Figures(JArray.Parse(service.GetDailyDownloadsKPIs(dist, "2023-03-01", "2023-03-01", uid, token))));
+            Assert.Equal(c2.CustomerName + "," + c5.CustomerName + "," + c4.CustomerName, Ids(JArray.Parse(service.GetDownloadsDetailsKPIs(dist, "2023-03-01", "2023-04-30", "0", uid, token)), "CustomerName"));
             Assert.Equal(c1.CustomerName + "," + c3.CustomerName, Ids(JArray.Parse(service.GetDownloadsDetailsKPIs(dist, "2023-03-01", "2023-04-30", "1", uid, token)), "CustomerName"));
         }
 
@@ -218,7 +219,7 @@ namespace Tests
 
             Assert.Equal("2023-06-01 2 3 1 0 1 1 0;2023-06-02 2 2 0 1 1 0 1",
                 Figures(JArray.Parse(service.GetDailyBookingsKPIs(dist, "2023-06-01", "2023-06-30", uid, token))));
-            Assert.Equal("2023-06 2 5 1 1 2 1 1;2023-07 1 1 1 0 0 0 0",
+            Assert.Equal("6 2 5 1 1 2 1 1;7 1 1 1 0 0 0 0",
                 Figures(JArray.Parse(service.GetMonthlyBookingsKPIs(dist, "2023-06-01", "2023-07-31", uid, token))));
         }
 

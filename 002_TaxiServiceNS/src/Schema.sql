@@ -1017,7 +1017,7 @@ RETURNS TABLE("IMEINumber" text, "OID" integer, "DriverFirstName" text) LANGUAGE
 $$;
 
 -- InsertDriver: a back-office user (CreatedBy with his login token) adds a driver and the driver's
--- dashboard line. result: the new driver's OID, or access_denied / err_username / err_mobile /
+-- dashboard line; Wasl has not checked the driver yet (eligibility PENDING). result: the new driver's OID, or access_denied / err_username / err_mobile /
 -- err_emei / err_plate when the token is not the user's or an active driver already has the value.
 CREATE OR REPLACE FUNCTION "dbo"."InsertDriver"("DriverFirstName" text, "DOJ" timestamp, "CreatedBy" integer,
     "CreatedAt" timestamp, "CorporateMobileNumber" text, "CompanyId" integer, "VehRegistrationNo" text,
@@ -1045,11 +1045,12 @@ BEGIN
     INSERT INTO "dbo"."Driver" ("DriverFirstName", "DOJ", "LicExpDate", "CreatedBy", "CreatedAt", "ModifiedBy", "ModifiedAt",
         "Status", "CorporateMobileNumber", "CompanyId", "VehRegistrationNo", "VehicleType", "IMEINumber", "IMEINumber2",
         "SimNumber", "CarTypeOID", "Show_Car_In_CutomerApp", "UserName", "Password", "DataSimCard", "Driver_Wallet_Balance",
-        "Is_Car_Owned_By_Company", "Blocked_ForDebit", "IsLocked", "driver_class", "WeeklyTripsCount")
+        "Is_Car_Owned_By_Company", "Blocked_ForDebit", "IsLocked", "driver_class", "WeeklyTripsCount",
+        "Wasl_OverallEligibility", "Wasl_DriverEligibility", "Wasl_VehicleEligibility")
     VALUES ("DriverFirstName", "DOJ", "DOJ", "CreatedBy", "CreatedAt", "CreatedBy", "CreatedAt",
         'A', "CorporateMobileNumber", "CompanyId", "VehRegistrationNo", "VehicleType", "IMEINumber", "IMEINumber2",
         "SimNumber", "CarTypeOID", "Show_Car_In_CutomerApp", "UserName", "Password", "DataSimCard", 0,
-        'Y', false, false, 1, 0)
+        'Y', false, false, 1, 0, 'PENDING', 'PENDING', 'PENDING')
     RETURNING "OID" INTO new_oid;
     INSERT INTO "dbo"."Dashboard" ("IMEIno", "CarType", "DriverOID", "CompanyId", "DriverName", "DriverPhoneNo", "VehRegisterNo")
     VALUES ("IMEINumber", "CarTypeOID", new_oid, "CompanyId", "DriverFirstName", "CorporateMobileNumber", "VehRegistrationNo");
@@ -1585,8 +1586,8 @@ BEGIN
     RETURN n;
 END $$;
 
--- M30: app customers registered per day / month of the range, those of them that have booked and those
--- that have not.
+-- M30: app customers registered per day / month of the range (the month by its number), the whole-number
+-- percentage of them that have booked and the number that have not.
 CREATE OR REPLACE FUNCTION "dbo"."Reports_Registered"("districtId" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE(oid bigint, created timestamp, booked boolean) LANGUAGE sql STABLE AS $$
 SELECT c."OID", c."CreatedAt", EXISTS (SELECT 1 FROM "dbo"."AndroidBooking" b WHERE b."CustomerOID" = c."OID")
@@ -1598,7 +1599,7 @@ $$;
 CREATE OR REPLACE FUNCTION "dbo"."KPIs_DailyDownloads"("districtId" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE("DayDate" timestamp, "TotalRegisteredUsers" integer, "BookingRatio" integer, "NoBooking" integer)
 LANGUAGE sql STABLE AS $$
-SELECT r.created::date::timestamp, count(*)::integer, count(*) FILTER (WHERE r.booked)::integer,
+SELECT r.created::date::timestamp, count(*)::integer, (count(*) FILTER (WHERE r.booked) * 100 / count(*))::integer,
        count(*) FILTER (WHERE NOT r.booked)::integer
 FROM "dbo"."Reports_Registered"("districtId", "fromDate", "toDate") r
 GROUP BY 1 ORDER BY 1
@@ -1607,10 +1608,10 @@ $$;
 CREATE OR REPLACE FUNCTION "dbo"."KPIs_MonthlyDownloads"("districtId" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE("MonthNumber" text, "TotalRegisteredUsers" integer, "BookingRatio" integer, "NoBooking" integer)
 LANGUAGE sql STABLE AS $$
-SELECT to_char(r.created, 'YYYY-MM'), count(*)::integer, count(*) FILTER (WHERE r.booked)::integer,
-       count(*) FILTER (WHERE NOT r.booked)::integer
+SELECT extract(month FROM date_trunc('month', r.created))::text, count(*)::integer,
+       (count(*) FILTER (WHERE r.booked) * 100 / count(*))::integer, count(*) FILTER (WHERE NOT r.booked)::integer
 FROM "dbo"."Reports_Registered"("districtId", "fromDate", "toDate") r
-GROUP BY 1 ORDER BY 1
+GROUP BY date_trunc('month', r.created) ORDER BY date_trunc('month', r.created)
 $$;
 
 -- M30: the customers registered in the range: hasBooking 1 those that have booked, 0 those that have not,
@@ -1626,7 +1627,7 @@ WHERE "hasBooking" NOT IN (0, 1) OR r.booked = ("hasBooking" = 1)
 ORDER BY c."CreatedAt", c."OID"
 $$;
 
--- M31: the bookings of the district per day / month of the range, by what became of them.
+-- M31: the bookings of the district per day / month of the range (the month by its number), by what became of them.
 CREATE OR REPLACE FUNCTION "dbo"."Reports_BookingFigures"("districtId" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE(booked timestamp, customer bigint, completed boolean, by_driver boolean, missed boolean, by_user boolean, rejected boolean)
 LANGUAGE sql STABLE AS $$
@@ -1655,12 +1656,12 @@ CREATE OR REPLACE FUNCTION "dbo"."KPIs_MonthlyBookings"("districtId" integer, "f
 RETURNS TABLE("MonthNumber" text, "CustomersCount" integer, "TotalBookingRequests" integer, "Completed_Trips" integer,
     "CanceledByDriver" integer, "MissedBookings" integer, "CanceledByUser" integer, "Rejected" integer)
 LANGUAGE sql STABLE AS $$
-SELECT to_char(f.booked, 'YYYY-MM'), count(DISTINCT f.customer)::integer, count(*)::integer,
+SELECT extract(month FROM date_trunc('month', f.booked))::text, count(DISTINCT f.customer)::integer, count(*)::integer,
        count(*) FILTER (WHERE f.completed)::integer, count(*) FILTER (WHERE f.by_driver)::integer,
        count(*) FILTER (WHERE f.missed)::integer, count(*) FILTER (WHERE f.by_user)::integer,
        count(*) FILTER (WHERE f.rejected)::integer
 FROM "dbo"."Reports_BookingFigures"("districtId", "fromDate", "toDate") f
-GROUP BY 1 ORDER BY 1
+GROUP BY date_trunc('month', f.booked) ORDER BY date_trunc('month', f.booked)
 $$;
 
 -- M31: of the customers registered in the range (AllCustomersCount), those that booked within the churn
