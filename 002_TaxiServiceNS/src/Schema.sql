@@ -1017,8 +1017,9 @@ RETURNS TABLE("IMEINumber" text, "OID" integer, "DriverFirstName" text) LANGUAGE
 $$;
 
 -- InsertDriver: a back-office user (CreatedBy with his login token) adds a driver and the driver's
--- dashboard line; Wasl has not checked the driver yet (eligibility PENDING). result: the new driver's OID, or access_denied / err_username / err_mobile /
--- err_emei / err_plate when the token is not the user's or an active driver already has the value.
+-- dashboard line; Wasl has not checked the driver yet (eligibility PENDING). result: the new driver's
+-- OID, or access_denied / err_username / err_mobile / err_emei / err_plate when the token is not the
+-- user's or an active driver already has the value.
 CREATE OR REPLACE FUNCTION "dbo"."InsertDriver"("DriverFirstName" text, "DOJ" timestamp, "CreatedBy" integer,
     "CreatedAt" timestamp, "CorporateMobileNumber" text, "CompanyId" integer, "VehRegistrationNo" text,
     "VehicleType" text, "IMEINumber" text, "IMEINumber2" text, "SimNumber" text, "CarTypeOID" integer,
