@@ -120,6 +120,7 @@ namespace Tests
             long queued = long.Parse(Book(company, "0599000002", "Q"));
             Assert.Equal("Q", (string)Statuses(company, queued, queued + 1000).Single()["BookingStatus"]);
             Assert.Empty(Statuses(other, queued));
+            Assert.True(long.TryParse(Book(company, null, "Q"), out _)); // the phone number is optional
         }
 
         [Fact]

@@ -25,10 +25,9 @@ namespace TaxiServiceNS
 			oDSBookingObject.CustomerLongTo = (oDSBookingObject.CustomerLongTo == null || oDSBookingObject.CustomerLongTo.Equals("")) ? "0" : oDSBookingObject.CustomerLongTo;
 
 			#region edit validations
-			// Trim is called before the null check, so a null PhoneNumber throws here rather than
-			// reaching the else branch.
-			var trimmedMobilenumber = oDSBookingObject.PhoneNumber.Trim();
-			if (!trimmedMobilenumber.Equals(null))
+			// A null PhoneNumber skips the checks below and is blanked in the else branch.
+			var trimmedMobilenumber = oDSBookingObject.PhoneNumber?.Trim();
+			if (trimmedMobilenumber != null)
 			{
 				if (trimmedMobilenumber.Trim().Length > 0)
 				{
@@ -238,8 +237,12 @@ namespace TaxiServiceNS
 				}
 
 				// get token of driver for push notification 
+				if (book_cancel == null || book_cancel.DriverOID == null)
+					return "1";
 				var driveroid = (int)book_cancel.DriverOID;
 				var driver = db.Driver.Where(s => s.OID == driveroid).FirstOrDefault();
+				if (driver == null)
+					return "1";
 
 				Data data = new Data();
 				data.bookingid = BookingID;
