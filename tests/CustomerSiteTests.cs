@@ -149,6 +149,9 @@ namespace Tests
             Assert.Equal("1", service.ModifiyBookingScheduleLastSendDate(oid.ToString(), company.ToString()));
             Assert.Empty(JArray.Parse(service.GetCompanyBookingSchedule(company.ToString())));
 
+            var loaded = all[1].ToObject<BookingScheduleObject>(); // its unset day times come back as ""
+            loaded.CustomerName = "Omar";
+            Assert.Equal("1", service.UpdateCompanyBookingSchedule(loaded));
             repeating.OID = other; repeating.CustomerName = "Omar K";
             Assert.Equal("1", service.UpdateCompanyBookingSchedule(repeating));
             Assert.Equal("1", service.DeleteCompanyBookingSchedule(oid.ToString(), company.ToString()));

@@ -184,15 +184,15 @@ namespace TaxiServiceNS
                 dc.UpdateBookingSchedule(bookingSchedule.OID, bookingSchedule.CompanyID, bookingSchedule.CustomerName, bookingSchedule.CustomerCallingNumber,
                     bookingSchedule.EnterpriseCustomeId, bookingSchedule.FromLandMarkOID, 
                     bookingSchedule.ToLandMarkOID,
-                    bookingSchedule.DriverOID, bookingSchedule.BookingDate, bookingSchedule.BookingTime != null ? TimeSpan.Parse(bookingSchedule.BookingTime) : default(TimeSpan?), 
+                    bookingSchedule.DriverOID, bookingSchedule.BookingDate, !string.IsNullOrEmpty(bookingSchedule.BookingTime) ? TimeSpan.Parse(bookingSchedule.BookingTime) : default(TimeSpan?), 
 					bookingSchedule.Is_Repeating,
-                    bookingSchedule.SaturdayTime != null ? TimeSpan.Parse(bookingSchedule.SaturdayTime) : default(TimeSpan?), 
-                    bookingSchedule.SundayTime != null ? TimeSpan.Parse(bookingSchedule.SundayTime) : default(TimeSpan?), 
-                    bookingSchedule.MondayTime != null ? TimeSpan.Parse(bookingSchedule.MondayTime) : default(TimeSpan?), 
-                    bookingSchedule.TusedayTime != null ? TimeSpan.Parse(bookingSchedule.TusedayTime) : default(TimeSpan?), 
-                    bookingSchedule.WednesdayTime != null ? TimeSpan.Parse(bookingSchedule.WednesdayTime) : default(TimeSpan?), 
-                    bookingSchedule.ThursdayTime != null ? TimeSpan.Parse(bookingSchedule.ThursdayTime) : default(TimeSpan?),
-                    bookingSchedule.FridayTime != null ? TimeSpan.Parse(bookingSchedule.FridayTime) : default(TimeSpan?));
+                    !string.IsNullOrEmpty(bookingSchedule.SaturdayTime) ? TimeSpan.Parse(bookingSchedule.SaturdayTime) : default(TimeSpan?), 
+                    !string.IsNullOrEmpty(bookingSchedule.SundayTime) ? TimeSpan.Parse(bookingSchedule.SundayTime) : default(TimeSpan?), 
+                    !string.IsNullOrEmpty(bookingSchedule.MondayTime) ? TimeSpan.Parse(bookingSchedule.MondayTime) : default(TimeSpan?), 
+                    !string.IsNullOrEmpty(bookingSchedule.TusedayTime) ? TimeSpan.Parse(bookingSchedule.TusedayTime) : default(TimeSpan?), 
+                    !string.IsNullOrEmpty(bookingSchedule.WednesdayTime) ? TimeSpan.Parse(bookingSchedule.WednesdayTime) : default(TimeSpan?), 
+                    !string.IsNullOrEmpty(bookingSchedule.ThursdayTime) ? TimeSpan.Parse(bookingSchedule.ThursdayTime) : default(TimeSpan?),
+                    !string.IsNullOrEmpty(bookingSchedule.FridayTime) ? TimeSpan.Parse(bookingSchedule.FridayTime) : default(TimeSpan?));
 
                 return 1;
             }
