@@ -48,6 +48,7 @@ namespace Tests
             company.TokenID = user.Item2;
             long oid = long.Parse(service.AddCallTaxiCompany(company));
             Assert.Equal("1", service.checkCompayNameExists(name.Replace(" ", "").ToUpper(), org.ToString(), "0"));
+            Assert.Equal("0", service.checkCompayNameExists(name, org.ToString(), oid.ToString())); // an edit keeps its own name
             Assert.Equal(oid.ToString(), service.DeleteCallTaxiCompany(oid.ToString(), user.Item1.ToString(), user.Item2));
             Assert.Equal("0", service.checkCompayNameExists(name, org.ToString(), "0"));
         }

@@ -138,7 +138,7 @@ namespace TaxiServiceNS
                 entity.Listed_In_CustomerApp = oCallTaxiCompanyObject.Listed_In_CustomerApp;
             }
             dbCallAccount.SaveChanges();
-            return entity.OID;
+            return entity != null ? entity.OID : 0;
 
         }
 
@@ -176,9 +176,10 @@ namespace TaxiServiceNS
                        && company.OrganisationOID == OrgOID
                        && org.Status == "A"
                        && company.status == "A"
+                       && company.OID != compOID
                           select company).ToList()).ToList().Count;
-            // Returns 1 when a matching name already exists, otherwise 0; compOID is not used in
-            // the check.
+            // Returns 1 when a matching name already exists, otherwise 0; the company given by
+            // compOID is excluded from the check.
             if (q == 0)
             {
                 Number = 0;
