@@ -125,9 +125,9 @@ namespace TaxiServiceNS
                 cityObj1.DriverPointCoversionRate = obj.DriverPointsConversionRate;
                 cityObj1.DriverPointsBonusPerUnit = obj.DriverPointsPerUnit;
                 cityObj1.Is_Active = true;
-                // No SRID is passed here, so the default one applies, unlike the 4326 used by
+                // The well-known text is parsed with SRID 4326, the same as used by
                 // UpdateCity.
-                cityObj1.GeoLocation = DbGeometry.FromText(obj.geom);
+                cityObj1.GeoLocation = DbGeometry.FromText(obj.geom, 4326);
 
                 dbContext.Districts.Add(cityObj1);
                 dbContext.SaveChanges();
