@@ -304,6 +304,8 @@ namespace Tests
             string mobile = Mobile();
             Assert.Equal("1", service.SendSMS(mobile, "one number", other.Item1.ToString(), other.Item2));
             Assert.Contains("one number", Sms("97" + mobile));
+            Assert.Equal("1", service.SendSMS(mobile, "fare 5 & tip=1", other.Item1.ToString(), other.Item2));
+            Assert.Contains("fare 5 & tip=1", Sms("97" + mobile)); // the whole text, not cut at '&'
             Assert.Equal("0", service.SendSMS("123", "one number", other.Item1.ToString(), other.Item2)); // no gateway for the number
             Assert.Equal("access_denied", service.SendSMS(mobile, "one number", other.Item1.ToString(), "wrong"));
         }

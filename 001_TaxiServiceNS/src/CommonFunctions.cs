@@ -149,7 +149,7 @@ namespace TaxiServiceNS
             string phoneNumbers = string.Join(",", PhoneNumbers);
             if (PhoneNumbers.Count > 0)
             {
-                HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(sendSMSUrl.Replace("$phone$", phoneNumbers).Replace("$body$", smstext).Replace("amp;", "&"));
+                HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(sendSMSUrl.Replace("$phone$", phoneNumbers).Replace("$body$", Uri.EscapeDataString(smstext ?? "")).Replace("amp;", "&"));
                 request1.Timeout = 30000;
 
 
@@ -213,7 +213,7 @@ namespace TaxiServiceNS
             if (PhoneNumber.StartsWith("9705") || PhoneNumber.StartsWith("9725") || PhoneNumber.StartsWith("9627"))
             {
                 HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(sendSMSUrl.Replace("$phone$",
-                    PhoneNumber).Replace("$body$", smstext).Replace("amp;", "&"));
+                    PhoneNumber).Replace("$body$", Uri.EscapeDataString(smstext)).Replace("amp;", "&"));
                 request1.Timeout = 2500;
 
 
