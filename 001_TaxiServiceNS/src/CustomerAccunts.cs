@@ -25,7 +25,7 @@ namespace TaxiServiceNS
             {
                 using (var db = new VelriRexEntities())
                 {
-                    var tokens = db.Driver.Join(db.CallTaxiCompany, driver => driver.CompanyId, company => company.OID, (driver, company) => new { driver, company }).Where(h => h.driver.Status.Equals("A") && (h.driver.CorporateMobileNumber == mobileno || mobileno == "") && (h.company.DistrictOID == districtod)).Select(h => h.driver);
+                    var tokens = db.Driver.Join(db.CallTaxiCompany, driver => driver.CompanyId, company => company.OID, (driver, company) => new { driver, company }).Where(h => h.driver.Status.Equals("A") && (h.driver.CorporateMobileNumber == mobileno || mobileno == "") && (h.company.DistrictOID == districtod || districtod == 0)).Select(h => h.driver);
                     foreach (var driver in tokens)
                     {
                         Console.WriteLine(driver.Push_Token);
