@@ -26,8 +26,8 @@ namespace TaxiServiceNS
         }
         /// <summary>
         /// Copies the editable fields from the incoming object onto an existing entity and returns
-        /// the same instance. CreatedAt is reset to the current time on every call, and ModifiedBy
-        /// takes the value of CreatedBy. Status is forced to "A" each time.
+        /// the same instance. CreatedAt, CreatedBy and Status keep their stored values, and
+        /// ModifiedBy takes the value of CreatedBy.
         /// </summary>
         private Driver ConvertToDriver(DriverObject oDriverObject, Driver oDriver)
         {
@@ -37,9 +37,6 @@ namespace TaxiServiceNS
             oDriver.OID = oDriverObject.OID;
             oDriver.DriverFirstName = oDriverObject.DriverFirstName;
             oDriver.DriverLastName = oDriverObject.DriverLastName;
-            oDriver.CreatedAt = System.DateTime.Now;
-            oDriver.CreatedBy = oDriverObject.CreatedBy;
-            oDriver.Status = "A";
             oDriver.EMailID = oDriverObject.EMailID;
             oDriver.DOJ = oDriverObject.DOJ;
             oDriver.GenderOID = oDriverObject.GenderOID;
@@ -80,13 +77,16 @@ namespace TaxiServiceNS
                 Dashboard da = Obd.Dashboard.Where(d => d.DriverOID == oModifyDriver.OID)
                                     .FirstOrDefault();
 
-                da.CarType = oModifyDriver.CarTypeOID;
-                da.IMEIno = oModifyDriver.IMEINumber;
+                if (da != null)
+                {
+                    da.CarType = oModifyDriver.CarTypeOID;
+                    da.IMEIno = oModifyDriver.IMEINumber;
+                }
 
                 Obd.SaveChanges();
             }
 
-            return oModifyDriver.OID;
+            return oModifyDriver != null ? oModifyDriver.OID : 0;
         }
 
         public List<DriverObject> SelectDriver(int UserOID, int? companyId, int OrgOID)
@@ -237,7 +237,7 @@ namespace TaxiServiceNS
                 Obd.SaveChanges();
             }
 
-            return oMdfDevice.OID;
+            return oMdfDevice != null ? oMdfDevice.OID : 0;
         }
 
         public int UpdateDriverNameAndPhone(int driverOId, int companyId, string driverFirstName,string driverPhoneNo)
