@@ -79,6 +79,11 @@ namespace TaxiServiceNS
 
             var request = dc.DriverRegisterRequests.Where(r => r.OID == obj.OID).Select(r => r).FirstOrDefault();
 
+            if (request == null)
+            {
+                return "not_found";
+            }
+
             request.name = obj.name;
             request.mobile = obj.mobile;
             request.nationality = obj.nationality;
