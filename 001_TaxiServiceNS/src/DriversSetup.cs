@@ -316,6 +316,7 @@ namespace TaxiServiceNS
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                return "error";
             }
 
             return "success";
