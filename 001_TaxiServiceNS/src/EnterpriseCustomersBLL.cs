@@ -90,7 +90,7 @@ namespace TaxiServiceNS
                 db.SaveChanges();
 
             }
-            return Ec.EnterpriseCustomerId;
+            return Ec != null ? Ec.EnterpriseCustomerId : 0;
         }
         public string AssgineEnterpriseAdmin(string mobileNumber, int enterpriseId)
         {
