@@ -16,24 +16,23 @@ namespace TaxiServiceNS
             Group group = new Group();
 
             ConvertToGroup(oGroupObject, group);
+            group.CreatedAt = System.DateTime.Now;
+            group.CreatedBy = oGroupObject.CreatedBy;
+            group.Status = "A";
             FreshEntities.Groups.Add(group);
             FreshEntities.SaveChanges();
             // OID is read after SaveChanges, so a store-generated key is visible here.
             return group.OID;
         }
         /// <summary>
-        /// Shared by create and modify. It always resets Status to "A" and overwrites
-        /// CreatedAt/CreatedBy, so a modify reactivates a deleted group and loses its original
-        /// creation stamp. companyId.Value throws when companyId is null.
+        /// Shared by create and modify. Status and CreatedAt/CreatedBy are set only by create,
+        /// so a modify keeps them. companyId.Value throws when companyId is null.
         /// </summary>
         Group ConvertToGroup(GroupObject oGroupObject, Group oGroup)
         {
             oGroup.OID = oGroupObject.OID;
             oGroup.CompanyId = oGroupObject.companyId.Value;
-            oGroup.CreatedAt = System.DateTime.Now;
-            oGroup.CreatedBy = oGroupObject.CreatedBy;
             oGroup.ModifiedAt = System.DateTime.Now;
-            oGroup.Status = "A";
             oGroup.ModifiedBy = oGroupObject.ModifiedBy;
             oGroup.GroupName = oGroupObject.GroupName;
             return oGroup;
