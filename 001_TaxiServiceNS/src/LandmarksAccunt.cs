@@ -27,7 +27,7 @@ namespace TaxiServiceNS
             var outDistrictOID = new System.Data.Entity.Core.Objects.ObjectParameter("districtOID", typeof(int));
             var outDistrictName = new System.Data.Entity.Core.Objects.ObjectParameter("districtName", typeof(string));
 
-            taxiEntities.GetPointDistrict(lmObj.lng.ToString(), lmObj.lat.ToString(), outDistrictOID, outDistrictName);
+            taxiEntities.GetPointDistrict(lmObj.lng.ToString(CultureInfo.InvariantCulture), lmObj.lat.ToString(CultureInfo.InvariantCulture), outDistrictOID, outDistrictName);
 
             app_location_address loc = new app_location_address() { };
 
