@@ -42,6 +42,10 @@ namespace TaxiServiceNS
             if (oLoginObject.OrgOID == 0)
             {
                 List<User> lstUser = odbtaxiEntities.User.Where(usr => usr.OID == oLoginObject.UserOID && usr.Status == "A").ToList();
+                if (lstUser.Count == 0)
+                {
+                    return 0;
+                }
                 oLoginObject.OrgOID = Convert.ToInt32(lstUser[0].OrganizationOID);
                 if (odbtaxiEntities.Login.Where(login => login.UserName == oLoginObject.UserName  && login.Status == "A" && login.CompanyId == oLoginObject.CompanyId).ToList().Count > 0)
                 {
@@ -98,6 +102,7 @@ namespace TaxiServiceNS
 
         private Login ConvertToLogin(LoginObject oLoginObject, Login oLogin)
         {
+            bool isNew = oLogin == null;
             if (oLogin == null)
             {
                 oLogin = new Login();
@@ -108,7 +113,7 @@ namespace TaxiServiceNS
             oLogin.Password = oLoginObject.Password;
             oLogin.IsLocked = oLoginObject.IsLocked;
             
-            if (oLoginObject.CreatedAt != DateTime.MinValue)
+            if (isNew && oLoginObject.CreatedAt != DateTime.MinValue)
             {
                 oLogin.CreatedAt = DateTime.Now;
                 oLogin.CreatedBy = oLoginObject.CreatedBy;
