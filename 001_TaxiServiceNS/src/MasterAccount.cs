@@ -547,13 +547,19 @@ namespace TaxiServiceNS
                         ConvertToUserLoginCompany(oMasterObject, oLogin);
                         db.SaveChanges();
                     } break;
-                // Moves a user to another organisation; only the user row is changed here, the
-                // login row is not touched.
+                // Moves a user to another organisation; the user row and the login row are both
+                // changed here.
                 case "CheckOrganization":
                     User ouser = db.User.Where(user => user.OID == oMasterObject.UserOID).FirstOrDefault();
+                    Login oOrgLogin = db.Login.Where(login => login.UserOID == oMasterObject.UserOID).FirstOrDefault();
                     if (ouser !=null)
                     {
                         ConvertToUserOrganization(oMasterObject, ouser);
+                        db.SaveChanges();
+                    }
+                    if (oOrgLogin != null)
+                    {
+                        ConvertToUserLoginOrganization(oMasterObject, oOrgLogin);
                         db.SaveChanges();
                     }
                     break;
