@@ -85,9 +85,9 @@ namespace TaxiServiceNS
                 ConvertToOrganization(oOrganizationObject, OOrg);
                 dbTaxi.SaveChanges();
             }
-            // Reached even when no active row matched, in which case OOrg is null and this line
-            // throws NullReferenceException.
-            return OOrg.OID;
+            // Reached even when no active row matched, in which case OOrg is null and 0 is
+            // returned.
+            return OOrg != null ? OOrg.OID : 0;
         }
 
         /// <summary>
