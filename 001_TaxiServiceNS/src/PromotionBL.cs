@@ -75,7 +75,7 @@ namespace TaxiServiceNS
             // row.
             dbContext.SaveChanges();
 
-            return codeObject.OID;
+            return codeObject != null ? codeObject.OID : 0;
         }
         /// <summary>
         /// Lists only active credit codes, newest start date first. The inner join drops any code
@@ -190,7 +190,7 @@ namespace TaxiServiceNS
             }
 
             dbContext.SaveChanges();
-            return codeObject.OID;
+            return codeObject != null ? codeObject.OID : 0;
         }
         /// <summary>
         /// Lists only active discount codes, latest activation first. Codes whose currency has no
