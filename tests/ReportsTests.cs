@@ -110,6 +110,7 @@ namespace Tests
             Status(d1.IMEINumber, Day.AddDays(1), 1);
             Assert.Equal("\"01:30\"", service.GetAVATime(d1.OID.ToString(), "2023-05-10 08~00", "2023-05-10 12~00", uid, token));
             Assert.Equal("\"00:00\"", service.GetAVATime(d2.OID.ToString(), "2023-05-10 08~00", "2023-05-10 12~00", uid, token));
+            Assert.Equal("\"25:30\"", service.GetAVATime(d1.OID.ToString(), "2023-05-10 08~00", "2023-05-12 00~00", uid, token));
             JArray changes = JArray.Parse(service.GetDriverDayStatus(d1.OID.ToString(), "2023-05-10", uid, token));
             Assert.Equal("1,4,1,2", Ids(changes, "DriverStatus"));
             Assert.Equal("09:00:00", (string)changes[1]["ChangeTime"]);

@@ -212,9 +212,10 @@ namespace TaxiServiceNS
             if (Int32.TryParse(result1.ToString(), out res))
             {
                 // Converts a second count to hours and minutes. Example: 5400 seconds gives
-                // "01:30". The "hh" part is only the hours within a day, so 90000 seconds (25
-                // hours) shows as "01:00" because the whole day is dropped.
-                result = TimeSpan.FromSeconds((double)res).ToString(@"hh\:mm");
+                // "01:30". Hours are counted in total, so 90000 seconds (25 hours) shows as
+                // "25:00".
+                TimeSpan span = TimeSpan.FromSeconds((double)res);
+                result = string.Format("{0:00}:{1:00}", (int)span.TotalHours, span.Minutes);
             }
 
             return result;
