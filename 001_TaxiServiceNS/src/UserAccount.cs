@@ -70,6 +70,7 @@ namespace TaxiServiceNS
         
         public string CreateUser(UserObject oUserObject)
         {
+            IDisposable oTransaction = null;
             try
             {
                 VelriRexEntities oContext = new VelriRexEntities();
@@ -80,6 +81,7 @@ namespace TaxiServiceNS
                     return "-1"; //UserName Already Exist
                 }
 
+                oTransaction = oContext.Database.BeginTransaction();
                 Login oLogin = new Login();
 
                 ConvertToUser(oUserObject, oUser);
@@ -128,6 +130,7 @@ namespace TaxiServiceNS
                         oContext.SaveChanges();
                     }
                     #endregion
+                    oContext.Database.CurrentTransaction.Commit();
 
                     var oCal = (from ORG in oContext.Organisation where ORG.OID == oUserObject.OrgOID&&ORG.Status=="A" select ORG).Select(ORG => new { ORG });
                     List<CallTaxiCompanyObject> lstCompany = new List<CallTaxiCompanyObject>();
@@ -149,6 +152,7 @@ namespace TaxiServiceNS
                 }
                 else
                 {
+                    oContext.Database.CurrentTransaction.Commit();
                     return "0";
                 }
             }
@@ -156,6 +160,11 @@ namespace TaxiServiceNS
             {
                 Console.WriteLine(e.Message);
                 return "";
+            }
+            finally
+            {
+                if (oTransaction != null)
+                    oTransaction.Dispose();
             }
         }
 
@@ -363,9 +372,6 @@ namespace TaxiServiceNS
         {
             oUsr.ContactEmail = oUserObject.ContactEmail;
             oUsr.ContactPhone = oUserObject.ContactPhone;
-            oUsr.CreatedAt = System.DateTime.Now;
-            oUsr.CreatedBy = oUserObject.CreatedBy;
-            oUsr.Status = "A";
             oUsr.DisplayName = oUserObject.FirstName;
             oUsr.FirstName = oUserObject.FirstName;
             oUsr.GenderOID = Convert.ToInt32(oUserObject.Gender);
@@ -386,7 +392,7 @@ namespace TaxiServiceNS
                 ConvertToUserProfile(oUserObject, u);
                 db.SaveChanges();
             }
-            return u.OID.ToString();
+            return u != null ? u.OID.ToString() : "0";
         }
 
         public string UpdatePassword(string password ,int UserOID)
@@ -399,7 +405,7 @@ namespace TaxiServiceNS
                 db.SaveChanges();
             }
            
-            return u.OID.ToString();
+            return u != null ? u.OID.ToString() : "0";
         }
         #endregion       
     }
