@@ -198,6 +198,9 @@ namespace TaxiServiceNS
 
             var driver = context.Driver.Where(d => d.Nationl_ID == id &&d.Status == "A").FirstOrDefault();
 
+            if (driver == null)
+                return "not_found";
+
             driver.Wasl_DriverEligibility = "IGNORE";
             driver.Wasl_VehicleEligibility = "IGNORE";
             driver.Wasl_OverallEligibility = "IGNORE";
@@ -273,13 +276,22 @@ namespace TaxiServiceNS
                               d.WaslResultMsg
                           }).FirstOrDefault();
 
+            if (result != null)
+            {
+                success = result.WaslSuccess;
+                resultcode = Convert.ToString(result.WaslResultCode);
+                string reason = Convert.ToString(result.Wasl_Rejection_Reason);
+                if (!string.IsNullOrEmpty(reason))
+                    reasons.Add(reason);
+            }
+
 
             return new
             {
                 success = success,
                 resultCode = resultcode,
                 reasons = reasons,
-                eligibilityExpiryDate = result.WaslResultMsg
+                eligibilityExpiryDate = result?.Wasl_Eligibility_ExpiryDate
             };
 
         }
