@@ -76,6 +76,8 @@ namespace Tests
         [Fact]
         public void ParcelsOfADayAreListedUpdatedAndOrdered()
         {
+            var user = TestData.User(3);
+            string userId = user.Item1.ToString(), token = user.Item2;
             int merchant = Environment.TickCount & 0xFFFFFF;
             var parcels = new List<Parcels>();
             using (var db = new VelriRexEntities())
@@ -84,12 +86,15 @@ namespace Tests
                     parcels.Add(db.Parcels.Add(new Parcels { merchantid = merchant, cityid = 1, price = 10, delivery_status = 1, delivery_date = day }));
                 db.SaveChanges();
             }
-            var listed = JArray.Parse(service.GetEnterpriseParcels("2026-03-01", merchant.ToString(), "0", "0", "0", ""));
+            var listed = JArray.Parse(service.GetEnterpriseParcels("2026-03-01", merchant.ToString(), "0", "0", userId, token));
             Assert.Equal(new[] { parcels[0].oid, parcels[1].oid }.Select(o => o.ToString()), listed.Select(p => (string)p["oid"]).OrderBy(o => int.Parse(o)));
 
-            Assert.Equal("\"success\"", service.UpdateParcel(parcels[0].oid.ToString(), "2.5", "3", "31.9", "35.9", "0", ""));
-            Assert.Equal("\"error\"", service.UpdateParcel("0", "2.5", "3", "31.9", "35.9", "0", ""));
-            Assert.Equal("12.5", (string)JArray.Parse(service.GetEnterpriseParcels("2026-03-01", merchant.ToString(), "3", "1", "0", "")).Single()["total_price"]);
+            Assert.Equal("\"success\"", service.UpdateParcel(parcels[0].oid.ToString(), "2.5", "3", "31.9", "35.9", userId, token));
+            Assert.Equal("\"error\"", service.UpdateParcel("0", "2.5", "3", "31.9", "35.9", userId, token));
+            Assert.Equal("12.5", (string)JArray.Parse(service.GetEnterpriseParcels("2026-03-01", merchant.ToString(), "3", "1", userId, token)).Single()["total_price"]);
+
+            Assert.Equal("access_denied", service.GetEnterpriseParcels("2026-03-01", merchant.ToString(), "0", "0", "0", ""));
+            Assert.Equal("access_denied", service.UpdateParcel(parcels[1].oid.ToString(), "2.5", "3", "31.9", "35.9", "0", ""));
 
             service.CreateParcelsOrder(new ParcelOrder { merchantid = merchant, parcels = new List<int> { parcels[1].oid, parcels[2].oid } });
             using (var db = new VelriRexEntities())

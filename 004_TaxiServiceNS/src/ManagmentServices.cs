@@ -711,6 +711,8 @@ namespace TaxiServiceNS
 
         public string DeleteDriverFromExcptionList(string oid, string userId, string token)
         {
+            if (!AccessValidation.checkUserAccess(Convert.ToInt32(userId), token, "3"))
+                return "access_denied";
             return JsonConvert.SerializeObject(new DriverAccount().DeleteDriverFromExcptionList(Convert.ToInt32(oid)));
         }
         #endregion
@@ -898,11 +900,15 @@ namespace TaxiServiceNS
         #region Parcel Services
         public string GetEnterpriseParcels(string date, String merchantid, String statusid, string cityid, String userOID, String token)
         {
+            if (!AccessValidation.checkUserAccess(Convert.ToInt32(userOID), token, "3"))
+                return "access_denied";
             return JsonConvert.SerializeObject(new ParcelAccounts().GetEnterpriseParcels(date, merchantid, statusid, cityid));
         }
 
         public string UpdateParcel(string oid, string delivery_price, String statusid, string latitude, string longitude, String userOID, String token)
         {
+            if (!AccessValidation.checkUserAccess(Convert.ToInt32(userOID), token, "3"))
+                return "access_denied";
             return JsonConvert.SerializeObject(new ParcelAccounts().UpdateParcel(oid, delivery_price, statusid, latitude, longitude));
         }
         public string CreateParcelsOrder(ParcelOrder order)
