@@ -15,4 +15,4 @@ if ! runuser -u postgres -- "$BIN/pg_ctl" -D "$DATA" status >/dev/null 2>&1; the
 fi
 PSQL="psql -h 127.0.0.1 -p $PORT -U postgres -v ON_ERROR_STOP=1 -q"
 $PSQL -d postgres -c "DROP DATABASE IF EXISTS \"$DB\" WITH (FORCE)" -c "CREATE DATABASE \"$DB\""
-$PSQL -d "$DB" -f 002_TaxiServiceNS/src/Schema.sql
+$PSQL -d "$DB" -f TaxiServiceNS/Schema.sql

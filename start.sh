@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 ./db.sh
-dotnet build TaxiServiceNS.csproj -v q -nologo
+dotnet build TaxiServiceNS/TaxiServiceNS.csproj -v q -nologo
 python3 stubs/sms_gateway.py 8099 /tmp/sms_gateway.log &
 export http_proxy=http://127.0.0.1:8099
-exec mono bin/Debug/net48/TaxiServiceNS.exe
+exec mono TaxiServiceNS/bin/Debug/net48/TaxiServiceNS.exe

@@ -1,14 +1,14 @@
 #!/usr/bin/env python3
 """Regenerates the Entity Framework model and the tables of the schema from the C# sources.
 
-Writes 002_TaxiServiceNS/src/Model.csdl, Model.ssdl and Model.msl (EF6, schema version 3) and
+Writes TaxiServiceNS/Model.csdl, Model.ssdl and Model.msl (EF6, schema version 3) and
 replaces the region between "-- BEGIN GENERATED TABLES" and "-- END GENERATED TABLES" of
-002_TaxiServiceNS/src/Schema.sql. The model holds the entity sets and the function imports that
+TaxiServiceNS/Schema.sql. The model holds the entity sets and the function imports that
 the jobs reach (lists below); types, keys, parameters and result columns are read from the
 classes, the DbSet properties and the stored-procedure wrappers of VelriRexEntities, and the
 output parameters from the callers that pass them.
 
-    python3 002_TaxiServiceNS/model/gen_model.py
+    python3 TaxiServiceNS/model/gen_model.py
 """
 import os
 import re
@@ -16,8 +16,8 @@ import sys
 from xml.sax.saxutils import quoteattr
 
 ROOT = os.path.abspath(os.path.join(os.path.dirname(__file__), '..', '..'))
-SRC = os.path.join(ROOT, '002_TaxiServiceNS', 'src')
-CALLER_DIRS = [os.path.join(ROOT, d, 'src') for d in ('001_TaxiServiceNS', '004_TaxiServiceNS')]
+SRC = os.path.join(ROOT, 'TaxiServiceNS')
+CALLER_DIRS = [SRC]
 
 # DbSet property names on VelriRexEntities that the jobs reach (JOBS.md, "DbSets reached by the
 # jobs"). Login, User and RoleTypes are also read by AccessValidation.checkUserAccess.
