@@ -994,19 +994,19 @@ CREATE TABLE "dbo"."Wallet_Transactions" (
     "IsOnBonusAccount" boolean
 );
 -- END GENERATED TABLES
--- ==== Procedures: M01-M04 ====
+-- ==== Procedures: masters, organisations, companies, groups ====
 
--- ==== end of M01-M04 ====
+-- ==== end of masters, organisations, companies, groups ====
 
--- ==== Procedures: M05-M07 M26 M34-M36 ====
+-- ==== Procedures: landmarks, regions, cities, tariffs, vehicle lookups ====
 
--- ==== end of M05-M07 M26 M34-M36 ====
+-- ==== end of landmarks, regions, cities, tariffs, vehicle lookups ====
 
--- ==== Procedures: M08 ====
+-- ==== Procedures: users and logins ====
 
--- ==== end of M08 ====
+-- ==== end of users and logins ====
 
--- ==== Procedures: M09-M15 ====
+-- ==== Procedures: drivers ====
 -- GetDriverIMEINo: the device (IMEI) of the active driver with this mobile number (DriverAccount.GetDriverInfo).
 CREATE OR REPLACE FUNCTION "dbo"."GetDriverIMEINo"("DriverMobile" text)
 RETURNS TABLE("IMEINumber" text, "OID" integer, "DriverFirstName" text) LANGUAGE sql AS $$
@@ -1077,7 +1077,7 @@ BEGIN
     "result" := '1';
 END $$;
 
--- Add_DriverWalletTransaction (also reached here through AddDriverHistoryTrans) is in the M20-M24 M33 section.
+-- Add_DriverWalletTransaction (also reached here through AddDriverHistoryTrans) is with the driver wallet procedures below.
 
 -- prepare_notifications: writes one user_notifications row per recipient of a message under the
 -- batch number: active drivers (type D/driver; android push, or sms) and app customers
@@ -1116,10 +1116,10 @@ BEGIN
     GET DIAGNOSTICS n = ROW_COUNT;
     RETURN n;
 END $$;
--- ==== end of M09-M15 ====
+-- ==== end of drivers ====
 
--- ==== Procedures: M20-M24 M33 ====
--- M20 driver wallet. A payment type's sign ("+" / "-") decides whether the amount credits or debits
+-- ==== Procedures: wallets, promotion codes, driver coupons ====
+-- Driver wallet. A payment type's sign ("+" / "-") decides whether the amount credits or debits
 -- the driver's Driver_Wallet_Balance; each movement is kept in Drivers_Wallet_Transactions with the
 -- balance held before it. Output notificationMessage: the text meant for the driver.
 CREATE OR REPLACE FUNCTION "dbo"."Add_DriverWalletTransaction"("driverID" integer, "driverName" text, "CustomerID" bigint,
@@ -1177,7 +1177,7 @@ RETURNS TABLE("Transaction_ID" bigint, "DriverName" text, "Amount" double precis
     ORDER BY t."Transaction_DateTime" DESC, t."Transaction_ID" DESC;
 $$ LANGUAGE sql;
 
--- M21 customer wallet. The transaction type's sign decides credit or debit; a bonus credit goes to
+-- Customer wallet. The transaction type's sign decides credit or debit; a bonus credit goes to
 -- the customer's Bonus_Balance (with its expiry date), any other entry to Wallet_Balance. currency -1:
 -- the customer's default currency. Returns 1.
 CREATE OR REPLACE FUNCTION "dbo"."Add_WalletTransactions"("CustomerID" bigint, "amount" double precision, "bookingID" bigint,
@@ -1227,7 +1227,7 @@ RETURNS TABLE("Transaction_OID" bigint, "Customer_OID" bigint, "Tranaction_DateT
     ORDER BY t."Tranaction_DateTime" DESC, t."Transaction_OID" DESC;
 $$ LANGUAGE sql;
 
--- M22 lookups. The by-sign lists offer the types staff may use by hand.
+-- Wallet lookups. The by-sign lists offer the types staff may use by hand.
 CREATE OR REPLACE FUNCTION "dbo"."GetPaymentTypes"("transactionSign" text)
 RETURNS TABLE("OID" integer, "PaymentType" text) AS $$
     SELECT p."OID", p."PaymentType" FROM "dbo"."DriverPaymentTypeLookup" p
@@ -1257,7 +1257,7 @@ RETURNS TABLE("OID" integer, "Currency_Name_Ar" text, "Currency_Name_En" text, "
     FROM "dbo"."Currencies" c ORDER BY c."OID";
 $$ LANGUAGE sql;
 
--- M33 driver coupons: quantity new unused, active coupons of the batch, each a distinct random
+-- Driver coupons: quantity new unused, active coupons of the batch, each a distinct random
 -- 10-digit code; district / company 0 leave the coupon unscoped. Returns the number generated.
 CREATE OR REPLACE FUNCTION "dbo"."Generate_Driver_Coupons"("district" integer, "company" integer, "amount" integer,
     "quantity" integer, "issuedto" text, "BatchNo" text)
@@ -1274,10 +1274,10 @@ BEGIN
     END LOOP;
     RETURN v_made;
 END $$ LANGUAGE plpgsql;
--- ==== end of M20-M24 M33 ====
+-- ==== end of wallets, promotion codes, driver coupons ====
 
--- ==== Procedures: M16-M19 M30 M31 ====
--- Reports (M16-M19), KPIs (M30 M31). What the figures rest on:
+-- ==== Procedures: reports and KPIs ====
+-- Reports and KPIs. What the figures rest on:
 --   a booking's phases are its timestamps: accepted = "Accept_DateTime", completed = "Trip_End_DateTime",
 --   cancelled by the driver = "CancelByDriver_Time", cancelled by the customer = "Cancelled_DateTime" without
 --   a driver cancel, missed = neither accepted nor cancelled; a customer-app booking has "BookedFrom"
@@ -1309,7 +1309,7 @@ CREATE OR REPLACE FUNCTION "dbo"."Reports_Period"(v text) RETURNS interval LANGU
 SELECT CASE WHEN btrim(v) ~ '^[0-9]+$' THEN btrim(v)::integer * interval '1 day' ELSE v::interval END
 $$;
 
--- M16: the customer-app bookings of one day. The result names a column "districtId" as the filter
+-- The customer-app bookings of one day. The result names a column "districtId" as the filter
 -- parameter is named, so the rows are of a type of their own.
 CREATE TYPE "dbo"."CustomerAppBookings_Result" AS (
     "BookingID" bigint, "CustomerOID" bigint, "DriverName" text, "DriverPhoneNo" text, "VehRegisterNo" text,
@@ -1347,7 +1347,7 @@ WHERE b."BookedFrom" ILIKE 'customer\_app%'
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- M16: every booking of one customer, newest first.
+-- Every booking of one customer, newest first.
 CREATE OR REPLACE FUNCTION "dbo"."GetAllBookingsForCustomer"("customerOID" bigint, "userOID" bigint)
 RETURNS TABLE("BookingID" bigint, "DriverName" text, "DriverPhoneNo" text, "VehRegisterNo" text, "CustomerName" text,
     "CustomerNo" text, "FromPlace" text, "ToPlace" text, "BookingStatus" text, "Book_DateTime" timestamp,
@@ -1368,7 +1368,7 @@ WHERE b."CustomerOID" = "customerOID"
 ORDER BY b."Book_DateTime" DESC, b."BookingID" DESC
 $$;
 
--- M16: the customer-app bookings that one driver took, newest first.
+-- The customer-app bookings that one driver took, newest first.
 CREATE OR REPLACE FUNCTION "dbo"."GetAllAppBookingsForDriver"("driverOID" bigint, "userOID" bigint)
 RETURNS TABLE("BookingID" bigint, "DriverName" text, "DriverPhoneNo" text, "VehRegisterNo" text, "CustomerName" text,
     "CustomerNo" text, "FromPlace" text, "ToPlace" text, "BookingStatus" text, "Book_DateTime" timestamp,
@@ -1389,7 +1389,7 @@ WHERE b."DriverOID" = "driverOID" AND b."BookedFrom" ILIKE 'customer\_app%'
 ORDER BY b."Book_DateTime" DESC, b."BookingID" DESC
 $$;
 
--- M17: per driver, what became of the bookings booked between the two moments that he was offered
+-- Per driver, what became of the bookings booked between the two moments that he was offered
 -- (notified, rejected or assigned). Percentages of accepted trips are NULL when he accepted none.
 CREATE OR REPLACE FUNCTION "dbo"."AcceptanceReport"("districtOID" integer, "driverOID" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE("DNAME" text, "DriverOID" bigint, "DriverAllAceptedTrips" integer, "TripsAssginedButNotAccepted" integer,
@@ -1432,7 +1432,7 @@ WHERE ("districtOID" = 0 OR d."DistrictOID" = "districtOID") AND ("driverOID" = 
 ORDER BY p.drv
 $$;
 
--- M17: the seconds a driver was available (DriverStatus 1) between the two moments; the state he was in at
+-- The seconds a driver was available (DriverStatus 1) between the two moments; the state he was in at
 -- dFrom is his last change before it. No row for an unknown driver.
 CREATE OR REPLACE FUNCTION "dbo"."GetDriverAvailableTimeTEMPTEMP"("dFrom" timestamp, "dTo" timestamp, "driverOID" integer)
 RETURNS TABLE("AvailableSeconds" integer) LANGUAGE sql STABLE AS $$
@@ -1447,7 +1447,7 @@ SELECT (SELECT coalesce(sum(extract(epoch FROM sp.e - sp.s)), 0)::integer FROM s
 FROM drv
 $$;
 
--- M17: a driver's status changes on one day, in time order.
+-- A driver's status changes on one day, in time order.
 CREATE OR REPLACE FUNCTION "dbo"."GetDriverDayStatus"("driverOID" integer, "DayDate" timestamp)
 RETURNS TABLE("ChangeTime" time, "DriverStatus" integer, "IsBooked" integer, "ApplicationStatus" integer, "rowNumber" bigint,
     "BusyOnCustomerApp" integer)
@@ -1460,7 +1460,7 @@ WHERE d."OID" = "driverOID" AND t."ChangeDate" >= "DayDate"::date AND t."ChangeD
 ORDER BY 5
 $$;
 
--- M18: the last known position and state of one vehicle (CompanyId 0: of any company).
+-- The last known position and state of one vehicle (CompanyId 0: of any company).
 CREATE OR REPLACE FUNCTION "dbo"."GetVehicleCurrentLocation"("IMEIno" text, "CompanyId" integer)
 RETURNS TABLE("Lat" double precision, "Long" double precision, "Date" timestamp, "Time" time, "Speed" integer,
     "Direction" double precision, "DriverStatus" integer, "IsBooked" integer, "ApplicationStatus" integer)
@@ -1473,7 +1473,7 @@ ORDER BY d."LocationDateTime" DESC NULLS LAST, d."OID" DESC
 LIMIT 1
 $$;
 
--- M18: the vehicles that reported their position in the hour up to currentDateTime, for a user whose
+-- The vehicles that reported their position in the hour up to currentDateTime, for a user whose
 -- token is live; cityId is the district.
 CREATE OR REPLACE FUNCTION "dbo"."GetLiveCustomerAppVehicles"("companyId" integer, "cityId" integer, "carType" integer,
     "currentDateTime" timestamp, "userId" integer, "token" text)
@@ -1499,7 +1499,7 @@ WHERE v."LocationDateTime" > "currentDateTime" - interval '1 hour' AND v."Locati
 ORDER BY v."DriverOID", v."OID"
 $$;
 
--- M18: the requests of the last hour before currentDateTime that found no car, newest first.
+-- The requests of the last hour before currentDateTime that found no car, newest first.
 CREATE OR REPLACE FUNCTION "dbo"."GetBookingWithNoCarsAvailable"("currentDateTime" timestamp, "userOID" integer)
 RETURNS TABLE("OID" bigint, "CustomerOID" bigint, "CustomerLng" double precision, "CustomerLat" double precision,
     "RequestTime" timestamp, "CustomerMobile" text, "CustomerName" text, "DistrictOID" integer, "DistrictName" text)
@@ -1513,7 +1513,7 @@ WHERE n."RequestTime" > "currentDateTime" - interval '1 hour' AND n."RequestTime
 ORDER BY n."RequestTime" DESC, n."OID" DESC
 $$;
 
--- M18: the drivers who were offered a booking and did not take it: 'Rejected' or 'No Response'.
+-- The drivers who were offered a booking and did not take it: 'Rejected' or 'No Response'.
 CREATE OR REPLACE FUNCTION "dbo"."GetNotRespondedAndRejetcedDrivers"("bookingId" bigint)
 RETURNS TABLE("oid" integer, "DriverFirstName" text, "CorporateMobileNumber" text, "CompanyId" integer, "CompanyName" text,
     "TakenAction" text)
@@ -1534,7 +1534,7 @@ WHERE NOT EXISTS (SELECT 1 FROM "dbo"."AndroidBooking" b
 ORDER BY d."OID"
 $$;
 
--- M19: the app customers that match the filters (registered between fromDate and toDate, whole days), with
+-- The app customers that match the filters (registered between fromDate and toDate, whole days), with
 -- their balances at queryDate (a bonus counts until it expires) and their completed trips.
 CREATE OR REPLACE FUNCTION "dbo"."GetBallaceForAllCustomers"(name text, mobile text, isblocked boolean, "isDealer" boolean,
     "fromDate" timestamp, "toDate" timestamp, "queryDate" timestamp, district integer)
@@ -1565,7 +1565,7 @@ WHERE ("dbo"."Reports_NoFilter"("GetBallaceForAllCustomers".name) OR c."Customer
 ORDER BY c."OID"
 $$;
 
--- M19: blocks (1) or unblocks (0) the app customer with this id and mobile number; returns the rows changed.
+-- Blocks (1) or unblocks (0) the app customer with this id and mobile number; returns the rows changed.
 CREATE OR REPLACE FUNCTION "dbo"."UpdateCustomerApplicationBlockStatus"(oid bigint, "MobileNo" text, "isBlooked" integer)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
@@ -1576,7 +1576,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- M19: marks (non-zero) or unmarks (0) the app customer with this id and mobile number as a dealer.
+-- Marks (non-zero) or unmarks (0) the app customer with this id and mobile number as a dealer.
 CREATE OR REPLACE FUNCTION "dbo"."UpdateCustomerDealer"(oid bigint, "MobileNo" text, "isDealer" integer)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
@@ -1587,7 +1587,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- M30: app customers registered per day / month of the range (the month by its number), the whole-number
+-- App customers registered per day / month of the range (the month by its number), the whole-number
 -- percentage of them that have booked and the number that have not.
 CREATE OR REPLACE FUNCTION "dbo"."Reports_Registered"("districtId" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE(oid bigint, created timestamp, booked boolean) LANGUAGE sql STABLE AS $$
@@ -1615,7 +1615,7 @@ FROM "dbo"."Reports_Registered"("districtId", "fromDate", "toDate") r
 GROUP BY date_trunc('month', r.created) ORDER BY date_trunc('month', r.created)
 $$;
 
--- M30: the customers registered in the range: hasBooking 1 those that have booked, 0 those that have not,
+-- The customers registered in the range: hasBooking 1 those that have booked, 0 those that have not,
 -- any other value all.
 CREATE OR REPLACE FUNCTION "dbo"."KPIs_DownloadsDetails"("districtId" integer, "fromDate" timestamp, "toDate" timestamp, "hasBooking" integer)
 RETURNS TABLE("CustomerName" text, "MobileNo" text, "DistrictOID" integer, "DistrictName" text)
@@ -1628,7 +1628,7 @@ WHERE "hasBooking" NOT IN (0, 1) OR r.booked = ("hasBooking" = 1)
 ORDER BY c."CreatedAt", c."OID"
 $$;
 
--- M31: the bookings of the district per day / month of the range (the month by its number), by what became of them.
+-- The bookings of the district per day / month of the range (the month by its number), by what became of them.
 CREATE OR REPLACE FUNCTION "dbo"."Reports_BookingFigures"("districtId" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE(booked timestamp, customer bigint, completed boolean, by_driver boolean, missed boolean, by_user boolean, rejected boolean)
 LANGUAGE sql STABLE AS $$
@@ -1665,7 +1665,7 @@ FROM "dbo"."Reports_BookingFigures"("districtId", "fromDate", "toDate") f
 GROUP BY date_trunc('month', f.booked) ORDER BY date_trunc('month', f.booked)
 $$;
 
--- M31: of the customers registered in the range (AllCustomersCount), those that booked within the churn
+-- Of the customers registered in the range (AllCustomersCount), those that booked within the churn
 -- period up to the end of the range remain; the rows are the others (churned), ChurnRate their percentage.
 -- The counts are columns of every row; with no churned customer a single row carries them alone.
 CREATE OR REPLACE FUNCTION "dbo"."KPIs_ChurnRate"("districtId" integer, "fromDate" timestamp, "toDate" timestamp, "churnPeriod" text,
@@ -1687,7 +1687,7 @@ FROM counts n LEFT JOIN churned ch ON true
 ORDER BY ch."CreatedAt", ch."OID"
 $$;
 
--- M31: customers of the district registered up to toDate (from fromDate when given) that booked between
+-- Customers of the district registered up to toDate (from fromDate when given) that booked between
 -- noBookingStartDate and toDate remain; the others churned, and the rows are those of them that booked
 -- again after toDate (until returnedUntil when given). Counts as in KPIs_ChurnRate.
 CREATE OR REPLACE FUNCTION "dbo"."KPIs_ReturnedCustomers"("districtId" integer, "fromDate" timestamp, "toDate" timestamp,
@@ -1716,7 +1716,7 @@ FROM counts n LEFT JOIN returned rt ON true
 ORDER BY rt."CreatedAt", rt."OID"
 $$;
 
--- M31: customers of the district with at least bookingCount completed trips booked in the range, most first;
+-- Customers of the district with at least bookingCount completed trips booked in the range, most first;
 -- TotalNumberOfTrips counts all their completed trips.
 CREATE OR REPLACE FUNCTION "dbo"."KPIs_LoyalCustomers"("districtId" integer, "fromDate" timestamp, "toDate" timestamp, "bookingCount" integer)
 RETURNS TABLE("customerOID" bigint, "CustomerName" text, "CustomerNo" text, tripcount integer, tripdistance double precision,
@@ -1732,9 +1732,9 @@ JOIN "dbo"."Fresh_CustomerLogin" c ON c."OID" = t."CustomerOID"
 WHERE "districtId" = 0 OR c."DistrictOID" = "districtId"
 ORDER BY t.trips DESC, c."OID"
 $$;
--- ==== end of M16-M19 M30 M31 ====
+-- ==== end of reports and KPIs ====
 
--- ==== Procedures: M25 M29 ====
+-- ==== Procedures: districts and saved locations ====
 -- The active districts a back-office user may pick, for a live login of that user: all of them, or only the one
 -- district of the user's access scope (management_user_access.district; 0 or none means all districts).
 CREATE OR REPLACE FUNCTION "dbo"."GetDistrictList"("UserID" bigint, "Token" text)
@@ -1765,9 +1765,9 @@ BEGIN
 END;
 $$;
 
--- ==== end of M25 M29 ====
+-- ==== end of districts and saved locations ====
 
--- ==== Procedures: M27 M28 M32 ====
+-- ==== Procedures: contact us, enterprise customers, parcels ====
 
 -- Unresolved contact-us messages, newest first, in the districts that the user's access row allows
 -- (district 0 = all), with the customer's name and mobile number.
@@ -1793,7 +1793,7 @@ BEGIN
     RETURN changed;
 END $$ LANGUAGE plpgsql;
 
--- GetEnterpriseCustomers (also reached here, with company 0) is in the C01-C05 C09 C10 section.
+-- GetEnterpriseCustomers (also reached here, with company 0) is with the office customer procedures below.
 
 -- Makes the active app customer with this mobile number an admin of the enterprise.
 -- result: 1 done, 0 no active customer has the number, -1 no active enterprise has the id.
@@ -1817,9 +1817,9 @@ RETURNS TABLE("MobileNo" text, "CustomerName" text) AS $$
     ORDER BY c."CustomerName";
 $$ LANGUAGE sql;
 
--- ==== end of M27 M28 M32 ====
+-- ==== end of contact us, enterprise customers, parcels ====
 
--- ==== Procedures: C01-C05 C09 C10 ====
+-- ==== Procedures: customer site ====
 -- add_test_params records its rows here: what the procedure receives, with the time of the call.
 CREATE TABLE "dbo"."test_params" (
     "OID" bigint GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
@@ -1840,7 +1840,7 @@ CREATE TABLE "dbo"."Announcements" (
     "CreatedAt" timestamp NOT NULL DEFAULT now()
 );
 
--- C01: stores an office booking; returns its id and, in PushToken, the push token of the assigned driver. A booking assigned
+-- Stores an office booking; returns its id and, in PushToken, the push token of the assigned driver. A booking assigned
 -- to a driver without a push token is not stored (no id: the caller reports "Driver token is not found").
 CREATE OR REPLACE FUNCTION "dbo"."CreateBooking"("BookedFrom" text, "CarType" integer, "BookType" integer, "CompanyId" integer,
     "BookingStatus" text, "BookDateTime" timestamp, "CreatedAt" timestamp, "IMEIno" text, "DriverOID" integer, "CustomerOID" bigint,
@@ -1886,7 +1886,7 @@ BEGIN
     RETURNING b."BookingID" INTO "CreateBooking"."BookingID";
 END $$;
 
--- C01: records a diagnostic row; out1 gives back the row's id.
+-- Records a diagnostic row; out1 gives back the row's id.
 CREATE OR REPLACE FUNCTION "dbo"."add_test_params"("driverId" text, "pushToken" text, "bookingId" text, "message" text, "notes" text,
     INOUT "out1" text)
 LANGUAGE plpgsql AS $$
@@ -1897,7 +1897,7 @@ BEGIN
     RETURNING t."OID"::text INTO "add_test_params"."out1";
 END $$;
 
--- C01: status of the listed bookings of a company ("12,15," = ids joined with commas), with the destination region's name and
+-- Status of the listed bookings of a company ("12,15," = ids joined with commas), with the destination region's name and
 -- the count of notifications sent to drivers for each booking.
 CREATE OR REPLACE FUNCTION "dbo"."GetBookings_Status"("listOfBookingIDs" text, "companyId" integer)
 RETURNS TABLE("BookingID" bigint, "BookingStatus" text, "TripDestination_RegionId" integer, "Name" text, "numberOfMessages" integer)
@@ -1914,7 +1914,7 @@ BEGIN
     ORDER BY b."BookingID";
 END $$;
 
--- C01: sets the status, amount and debit flag of a company's booking; returns the rows changed.
+-- Sets the status, amount and debit flag of a company's booking; returns the rows changed.
 CREATE OR REPLACE FUNCTION "dbo"."EditBookingPriceAndStatus"("bookingID" bigint, "companyId" integer, "BookingStatus" text,
     "Amount" numeric, "IsDebit" boolean)
 RETURNS integer LANGUAGE plpgsql AS $$
@@ -1928,7 +1928,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C02: booking schedules. GetBookingSchedule gives the active schedules of a company that are due within the next
+-- Booking schedules. GetBookingSchedule gives the active schedules of a company that are due within the next
 -- TimeOffsetInMintes minutes of CurrentDate/CurrentTime (one-off: BookingDate and BookingTime; repeating: the time of
 -- DayOfTheWeek, 0 = Sunday ... 6 = Saturday) and were not sent yet that day.
 CREATE OR REPLACE FUNCTION "dbo"."GetBookingSchedule"("CurrentDate" timestamp, "CurrentTime" time, "CompanyId" integer,
@@ -1953,7 +1953,7 @@ BEGIN
           END BETWEEN interval '0' AND make_interval(mins => "GetBookingSchedule"."TimeOffsetInMintes");
 END $$;
 
--- C02: every active schedule of a company with the names of its places, enterprise customer and driver.
+-- Every active schedule of a company with the names of its places, enterprise customer and driver.
 CREATE OR REPLACE FUNCTION "dbo"."ViewAllBookingScheduleForCompany"("CompanyId" integer)
 RETURNS TABLE("OID" integer, "CompanyID" integer, "EnterpriseCustomerId" integer, "EnterpriseName" text, "CustomerName" text,
     "CustomerCallingNumber" text, "FromLandMarkOID" integer, "fromAddress" text, "ToLandMarkOID" integer, "toAddress" text,
@@ -2015,7 +2015,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C02: a deleted schedule is kept with Status 'I'.
+-- A deleted schedule is kept with Status 'I'.
 CREATE OR REPLACE FUNCTION "dbo"."DeleteBookingSchedule"("OID" integer, "companyId" integer)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
@@ -2036,7 +2036,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C03: the vehicle queue of a company in queue order (action date and time), with driver, plate and region.
+-- The vehicle queue of a company in queue order (action date and time), with driver, plate and region.
 CREATE OR REPLACE FUNCTION "dbo"."GetCompanyVehicleQSummary"("companyId" integer)
 RETURNS TABLE("OID" integer, "VehicleNumber" text, "DriverId" integer, "DriverFirstName" text, "RegionID" integer,
     "RegionName" text, "Date" text, "Time" text)
@@ -2052,7 +2052,7 @@ BEGIN
     ORDER BY q."ActionDate", q."ActionTime", q."OID";
 END $$;
 
--- C03: puts the driver's vehicle in the company queue at the given date and time (moving it when it is queued already), in
+-- Puts the driver's vehicle in the company queue at the given date and time (moving it when it is queued already), in
 -- the region its live position (Dashboard) is in.
 CREATE OR REPLACE FUNCTION "dbo"."AddVehicleToQueueManually"("vehicleID" integer, "driverID" integer, "AcionDate" timestamp,
     "ActionTime" time, "companyId" integer, "IMEINo" text)
@@ -2074,7 +2074,7 @@ BEGIN
     RETURN 1;
 END $$;
 
--- C03: takes the driver's vehicle out of the company queue; returns the rows removed.
+-- Takes the driver's vehicle out of the company queue; returns the rows removed.
 CREATE OR REPLACE FUNCTION "dbo"."DeleteVehicleFromQueue"("driverID" integer, "companyId" integer)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
@@ -2085,7 +2085,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C04: the office customer of this number (name, black-list flag 'True'/'False'), the places of the customer's bookings
+-- The office customer of this number (name, black-list flag 'True'/'False'), the places of the customer's bookings
 -- (most used first) and the nearest free driver of the company (Dashboard: DriverStatus 1, IsBooked 0 or 2) to the first of
 -- them. One row with LandmarkOID 0 carries the outputs when the customer has no places.
 CREATE OR REPLACE FUNCTION "dbo"."GetCustomerDetailsForNewBooking"("MobileNo" text, "CompanyID" integer,
@@ -2124,7 +2124,7 @@ BEGIN
     END IF;
 END $$;
 
--- C04: the customers of a company whose number and name contain the given parts (an empty part matches all).
+-- The customers of a company whose number and name contain the given parts (an empty part matches all).
 CREATE OR REPLACE FUNCTION "dbo"."CustomerSearch"("MobileNo" text, "CustomerName" text, "CompanyID" integer)
 RETURNS TABLE("CustomerID" bigint, "CustomerName" text, "CustomerCallingNumber" text, "TaxiCompanyID" integer, "Is_black_List" boolean)
 LANGUAGE sql AS $$
@@ -2149,7 +2149,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C04: adds an office customer unless the company has one with this number already (bookings find customers by number).
+-- Adds an office customer unless the company has one with this number already (bookings find customers by number).
 CREATE OR REPLACE FUNCTION "dbo"."AddCompanyCustomer"("CustomerName" text, "Is_black_List" boolean, "CustomerCallingNumber" text,
     "CompanyId" integer)
 RETURNS integer LANGUAGE plpgsql AS $$
@@ -2164,7 +2164,7 @@ BEGIN
     RETURN 1;
 END $$;
 
--- C04, M28: active enterprise customers of a company and those shared by all companies (CompanyId 0, as
+-- Active enterprise customers of a company and those shared by all companies (CompanyId 0, as
 -- EnterpriseCustomersBLL.AddEnterpriseCustomers stores them); companyId 0 lists all.
 CREATE OR REPLACE FUNCTION "dbo"."GetEnterpriseCustomers"("companyId" integer)
 RETURNS TABLE("EnterpriseCustomerId" integer, "EnterpriseName" text, "EnterpriseEmail" text, "EnterpriseTelephone" text,
@@ -2178,7 +2178,7 @@ BEGIN
     ORDER BY e."EnterpriseName", e."EnterpriseCustomerId";
 END $$;
 
--- C05: the active landmarks of a company and organisation shown on the map.
+-- The active landmarks of a company and organisation shown on the map.
 CREATE OR REPLACE FUNCTION "dbo"."pGetCompanyLandmarksForMap"("companyId" integer, "orgId" integer)
 RETURNS TABLE("OID" bigint, "PlaceName" text, "Lat" text, "Lng" text)
 LANGUAGE plpgsql AS $$
@@ -2190,7 +2190,7 @@ BEGIN
     ORDER BY l."PlaceName", l."OID";
 END $$;
 
--- C05: adds a landmark shown on the map; returns its OID.
+-- Adds a landmark shown on the map; returns its OID.
 CREATE OR REPLACE FUNCTION "dbo"."AddCompanyLandmarkOnMap"("placeName" text, "lat" text, "lng" text, "companyId" integer, "orgId" integer)
 RETURNS TABLE("OID" bigint) LANGUAGE plpgsql AS $$
 BEGIN
@@ -2201,7 +2201,7 @@ BEGIN
     RETURNING l."OID";
 END $$;
 
--- C05: takes a landmark off the map; returns 1 when one was on it.
+-- Takes a landmark off the map; returns 1 when one was on it.
 CREATE OR REPLACE FUNCTION "dbo"."pDeleteCompanyLandmarkOnMap"("landmarkOID" bigint)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
@@ -2211,7 +2211,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C09: stores a cancel announcement for an existing driver; returns the rows stored.
+-- Stores a cancel announcement for an existing driver; returns the rows stored.
 CREATE OR REPLACE FUNCTION "dbo"."SendCancelAnnouncment"("messags" text, "DriverOID" integer, "IMEINo" text)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE n integer;
@@ -2223,7 +2223,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C09: renames a company's driver and sets the phone, on the driver and on the driver's live (Dashboard) rows; returns the
+-- Renames a company's driver and sets the phone, on the driver and on the driver's live (Dashboard) rows; returns the
 -- drivers changed.
 CREATE OR REPLACE FUNCTION "dbo"."UpdateDriverNameAndMobile"("DriverOID" integer, "companyId" integer, "driverName" text,
     "driverPhoneNo" text)
@@ -2242,7 +2242,7 @@ BEGIN
     RETURN n;
 END $$;
 
--- C10: the active office regions of a company (centre, radius, name).
+-- The active office regions of a company (centre, radius, name).
 CREATE OR REPLACE FUNCTION "dbo"."GetCompanyRegionDetails"("CompanyID" integer)
 RETURNS TABLE("CenterLong" double precision, "CenterLat" double precision, "Radius" double precision, "RegionName" text)
 LANGUAGE plpgsql AS $$
@@ -2252,10 +2252,10 @@ BEGIN
     WHERE r."CompanyId" = "GetCompanyRegionDetails"."CompanyID" AND r."Status" = 'A' AND r."IsCompanyRegion" = 1
     ORDER BY r."OID";
 END $$;
--- ==== end of C01-C05 C09 C10 ====
+-- ==== end of customer site ====
 
--- ==== Procedures: C06-C08 ====
--- Charts, reports and routes (C06-C08). What the figures rest on:
+-- ==== Procedures: charts, reports and routes ====
+-- Charts, reports and routes. What the figures rest on:
 --   a trip is a "TripEnd" row (the meter's end of trip: "Amount", "Distance", "Duration" as H:MM:SS, the
 --   vehicle's "IMEIno", "companyId", the "BookingID" it served if any) at its "Date" + "Time"; its start
 --   is the vehicle's latest "TripStart" row up to that moment; a booking is an "AndroidBooking" row at its
@@ -2302,7 +2302,7 @@ CREATE OR REPLACE FUNCTION "dbo"."Charts_Seconds"(v text) RETURNS integer LANGUA
 SELECT CASE WHEN v ~ '^\s*\d+:\d{1,2}(:\d{1,2}(\.\d+)?)?\s*$' THEN extract(epoch FROM btrim(v)::interval)::integer END
 $$;
 
--- C06: today's collection, summed by hour ("HH:00").
+-- Today's collection, summed by hour ("HH:00").
 CREATE OR REPLACE FUNCTION "dbo"."PGetTodayCollectionDetail"("fromDate" timestamp, "toDate" timestamp, "userOID" integer,
     "companyId" integer, "orgOID" integer, "groupOID" integer)
 RETURNS TABLE("TotalAmount" double precision, "Datetimeformat" text) LANGUAGE sql STABLE AS $$
@@ -2314,7 +2314,7 @@ FROM (SELECT te."Amount" AS amount, date_trunc('hour', "dbo"."Charts_At"(te."Dat
 GROUP BY x.hour ORDER BY x.hour
 $$;
 
--- C06: a week's collection, per vehicle and day.
+-- A week's collection, per vehicle and day.
 CREATE OR REPLACE FUNCTION "dbo"."PGetWeekCollectionDetail"("fromDate" timestamp, "toDate" timestamp, "userOID" integer,
     "companyId" integer, "orgOID" integer, "groupOID" integer)
 RETURNS TABLE("TotalAmount" double precision, "DayName" text, "IMEIno" text, "WeekNumber" integer, "date" timestamp)
@@ -2327,7 +2327,7 @@ FROM (SELECT te."Amount" AS amount, te."IMEIno" AS imei, "dbo"."Charts_At"(te."D
 GROUP BY x.day, x.imei ORDER BY x.day, x.imei
 $$;
 
--- C06: a month's collection, per vehicle and day, with the day's week of the year.
+-- A month's collection, per vehicle and day, with the day's week of the year.
 CREATE OR REPLACE FUNCTION "dbo"."PGetmonthCollectionDetail"("fromDate" timestamp, "toDate" timestamp, "userOID" integer,
     "companyId" integer, "orgOID" integer, "groupOID" integer)
 RETURNS TABLE("TotalAmount" double precision, "DayName" text, "IMEIno" text, "WeekNumber" integer, "date" timestamp)
@@ -2340,7 +2340,7 @@ FROM (SELECT te."Amount" AS amount, te."IMEIno" AS imei, "dbo"."Charts_At"(te."D
 GROUP BY x.day, x.imei ORDER BY x.day, x.imei
 $$;
 
--- C06: a year's collection, per vehicle and month ("DayName" is the month's name, "date" its first day).
+-- A year's collection, per vehicle and month ("DayName" is the month's name, "date" its first day).
 CREATE OR REPLACE FUNCTION "dbo"."PGetyearCollectionDetail"("fromDate" timestamp, "toDate" timestamp, "userOID" integer,
     "companyId" integer, "orgOID" integer, "groupOID" integer)
 RETURNS TABLE("TotalAmount" double precision, "DayName" text, "IMEIno" text, "date" timestamp)
@@ -2353,7 +2353,7 @@ FROM (SELECT te."Amount" AS amount, te."IMEIno" AS imei, date_trunc('month', "db
 GROUP BY x.month, x.imei ORDER BY x.month, x.imei
 $$;
 
--- C06: today's bookings, each with the hour it falls in ("HH:00").
+-- Today's bookings, each with the hour it falls in ("HH:00").
 CREATE OR REPLACE FUNCTION "dbo"."PGettodayBookingsforchart"("fromDate" timestamp, "toDate" timestamp, "companyId" integer, "orgOID" integer)
 RETURNS TABLE("bookingid" bigint, "BookingStatus" text, "Book_DateTime" timestamp, "SectionPart" text) LANGUAGE sql STABLE AS $$
 SELECT b."BookingID", b."BookingStatus", b."Book_DateTime", to_char(b."Book_DateTime", 'HH24:00')
@@ -2362,7 +2362,7 @@ WHERE "dbo"."Charts_InPeriod"(b."Book_DateTime", "fromDate", "toDate") AND "dbo"
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C06: a week's bookings, each with its day's name and week of the year.
+-- A week's bookings, each with its day's name and week of the year.
 CREATE OR REPLACE FUNCTION "dbo"."PGetweekBookingsforchart"("fromDate" timestamp, "toDate" timestamp, "companyId" integer, "orgOID" integer)
 RETURNS TABLE("bookingid" bigint, "BookingStatus" text, "Book_DateTime" timestamp, "DayName" text, "WeekNumber" integer)
 LANGUAGE sql STABLE AS $$
@@ -2372,7 +2372,7 @@ WHERE "dbo"."Charts_InPeriod"(b."Book_DateTime", "fromDate", "toDate") AND "dbo"
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C06: a month's bookings, each with its week of the year and day's name.
+-- A month's bookings, each with its week of the year and day's name.
 CREATE OR REPLACE FUNCTION "dbo"."PGetmonthBookingsforchart"("fromDate" timestamp, "toDate" timestamp, "companyId" integer, "orgOID" integer)
 RETURNS TABLE("bookingid" bigint, "BookingStatus" text, "Book_DateTime" timestamp, "WeekNumber" integer, "DayName" text)
 LANGUAGE sql STABLE AS $$
@@ -2382,7 +2382,7 @@ WHERE "dbo"."Charts_InPeriod"(b."Book_DateTime", "fromDate", "toDate") AND "dbo"
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C06: a year's bookings, each with its month's name (in "DayName").
+-- A year's bookings, each with its month's name (in "DayName").
 CREATE OR REPLACE FUNCTION "dbo"."PGetyearBookingsforchart"("fromDate" timestamp, "toDate" timestamp, "companyId" integer, "orgOID" integer)
 RETURNS TABLE("bookingid" bigint, "Book_DateTime" timestamp, "DayName" text, "BookingStatus" text) LANGUAGE sql STABLE AS $$
 SELECT b."BookingID", b."Book_DateTime", to_char(b."Book_DateTime", 'FMMonth'), b."BookingStatus"
@@ -2391,7 +2391,7 @@ WHERE "dbo"."Charts_InPeriod"(b."Book_DateTime", "fromDate", "toDate") AND "dbo"
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C06: per company, its trips in the period ("total"), how many of them served a booking
+-- Per company, its trips in the period ("total"), how many of them served a booking
 -- ("TotalBooking"), and their fares and distances.
 CREATE OR REPLACE FUNCTION "dbo"."pGetCollectionReportData"("companyId" integer, "UserOID" integer, "OrgOID" integer,
     "FromDate" timestamp, "ToDate" timestamp)
@@ -2405,7 +2405,7 @@ WHERE "dbo"."Charts_OfCompany"(c."OID", "pGetCollectionReportData"."companyId", 
 GROUP BY c."OID", c."CompanyName" ORDER BY c."CompanyName", c."OID"
 $$;
 
--- C06: per vehicle of the company (or organisation), its trips in the period: distance, fare,
+-- Per vehicle of the company (or organisation), its trips in the period: distance, fare,
 -- minutes travelled and count; a vehicle without trips has no totals.
 CREATE OR REPLACE FUNCTION "dbo"."pGetCollectionReportDataLevel2"("FromDate" timestamp, "ToDate" timestamp, "iCompOID" integer, "OrgOID" integer)
 RETURNS TABLE("VehRegisterNo" text, "CompanyName" text, "IMEIno" text, "TotalDistance" double precision, "TotalFare" double precision,
@@ -2422,7 +2422,7 @@ GROUP BY d."OID", d."VehRegistrationNo", c."CompanyName", d."IMEINumber"
 ORDER BY c."CompanyName", d."VehRegistrationNo", d."OID"
 $$;
 
--- C07: the company's bookings of one day, of a status and a channel ("BookedFrom"); 'all', 'undefined'
+-- The company's bookings of one day, of a status and a channel ("BookedFrom"); 'all', 'undefined'
 -- or '' leaves a filter open.
 CREATE OR REPLACE FUNCTION "dbo"."DailyBookings"("BookingStatus" text, "DayDate" timestamp, "CompanyId" integer, "BookedBy" text)
 RETURNS TABLE("BookingID" bigint, "DriverName" text, "CustomerName" text, "FromPlace" text, "ToPlace" text, "CustomerNo" text,
@@ -2440,7 +2440,7 @@ WHERE b."Book_DateTime"::date = "DayDate"::date AND b."CompanyId" = "DailyBookin
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C07: the company's bookings in the period, for a user whose token is valid (none otherwise).
+-- The company's bookings in the period, for a user whose token is valid (none otherwise).
 CREATE OR REPLACE FUNCTION "dbo"."GetCompanyDailyBookings"("fromDate" timestamp, "toDate" timestamp, "companyId" integer, "userOID" integer, "token" text)
 RETURNS TABLE("BookingID" bigint, "DriverName" text, "Amount" double precision, "Distance" double precision, "Duration" text,
     "CustomerName" text, "Book_DateTime" timestamp)
@@ -2452,7 +2452,7 @@ WHERE "dbo"."Charts_Allowed"("userOID", "token", "companyId")
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C07: the company's bookings in the period, of a status and a channel ("BookedFrom", e.g. the
+-- The company's bookings in the period, of a status and a channel ("BookedFrom", e.g. the
 -- office's 'Tele-Caller'), for a user whose token is valid (none otherwise).
 CREATE OR REPLACE FUNCTION "dbo"."GetTaxiOfficeBookingsReport"("bookingStatus" text, "fromDate" timestamp, "toDate" timestamp,
     "companyId" integer, "bookedBy" text, "userOID" bigint, "token" text)
@@ -2469,7 +2469,7 @@ WHERE "dbo"."Charts_Allowed"("userOID", "token", "companyId")
 ORDER BY b."Book_DateTime", b."BookingID"
 $$;
 
--- C07: the trips of one vehicle (imeiNo; 'all', '0' or '' for every vehicle) of the company in the
+-- The trips of one vehicle (imeiNo; 'all', '0' or '' for every vehicle) of the company in the
 -- period, each with its start and end times, driver and booking (BookingID 0 for a trip without one),
 -- for a user whose token is valid (none otherwise). A trip's start is the vehicle's last start before
 -- its end with no other trip ended in between; without one, its end less its duration. A trip's
@@ -2497,7 +2497,7 @@ WHERE "dbo"."Charts_Allowed"("userId", "token", "GetTotalTripCollectionLevel3"."
 ORDER BY te.at, te."OID"
 $$;
 
--- C08: the positions the driver's vehicle reported in the period, in time order.
+-- The positions the driver's vehicle reported in the period, in time order.
 CREATE OR REPLACE FUNCTION "dbo"."GetDriverDailyRoute"("driverOID" integer, "fromDate" timestamp, "toDate" timestamp)
 RETURNS TABLE("PosLatitude" double precision, "PosLongitude" double precision, "VehDatetime" timestamp, "Speed" double precision,
     "Direction" double precision)
@@ -2508,7 +2508,7 @@ WHERE v."DriverOID" = "driverOID" AND "dbo"."Charts_InPeriod"(v."VehDatetime", "
 ORDER BY v."VehDatetime", v."OID"
 $$;
 
--- C08: the positions reported while serving the booking, in time order.
+-- The positions reported while serving the booking, in time order.
 CREATE OR REPLACE FUNCTION "dbo"."GetBookingRoute"("bookingId" bigint)
 RETURNS TABLE("PosLatitude" double precision, "PosLongitude" double precision, "VehDatetime" timestamp, "Speed" double precision,
     "Direction" double precision)
@@ -2518,5 +2518,5 @@ FROM "dbo"."VehiclesLocations" v
 WHERE v."BookingId" = "bookingId"
 ORDER BY v."VehDatetime", v."OID"
 $$;
--- ==== end of C06-C08 ====
+-- ==== end of charts, reports and routes ====
 

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// C06 collection and booking charts, C07 booking and trip reports, C08 routes, through
+    /// Collection and booking charts, booking and trip reports and routes, through
     /// CustomerSiteServices, over trips, bookings and positions of two or more days and vehicles.
     /// </summary>
     public class ChartsTests

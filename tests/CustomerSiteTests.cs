@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// C01-C05, C09 and C10 through CustomerSiteServices: office bookings, booking schedules, the vehicle queue, customers,
+    /// Through CustomerSiteServices: office bookings, booking schedules, the vehicle queue, customers,
     /// company landmarks, announcements and driver name/phone, login check and company regions.
     /// </summary>
     public class CustomerSiteTests

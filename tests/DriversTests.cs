@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M09-M15: drivers setup, documents, registration requests, Wasl flags, discipline history,
+    /// Drivers setup, documents, registration requests, Wasl flags, discipline history,
     /// exception list, notifications and SMS, through ManagmentServices.
     /// </summary>
     public class DriversTests

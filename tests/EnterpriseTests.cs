@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M27 contact-us inbox, M28 enterprise customers and M32 parcels, through ManagmentServices.
+    /// Contact-us inbox, enterprise customers and parcels, through ManagmentServices.
     /// </summary>
     public class EnterpriseTests
     {

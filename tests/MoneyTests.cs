@@ -8,8 +8,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M20 driver wallet, M21 customer wallet, M22 wallet lookups, M23/M24 promotion codes and M33 driver
-    /// coupons, through ManagmentServices.
+    /// Driver wallet, customer wallet, wallet lookups, promotion codes and driver coupons, through
+    /// ManagmentServices.
     /// </summary>
     public class MoneyTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M16 booking reports, M17 driver reports, M18 live dashboard, M19 app customers, M30/M31 KPIs,
+    /// Booking reports, driver reports, live dashboard, app customers and KPIs,
     /// through ManagmentServices; each test makes its own district, company, drivers, customers and bookings.
     /// </summary>
     public class ReportsTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M01 masters, M02 organisations, M03 call-taxi companies and M04 groups, through ManagmentServices.
+    /// Masters, organisations, call-taxi companies and groups, through ManagmentServices.
     /// </summary>
     public class SetupJobsTests
     {

@@ -7,8 +7,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M05 landmark masters and places, M06 regions, M07 cities, M26 ministry tariffs, M34 car makes,
-    /// M35 governorates and M36 vehicle lookups, through ManagmentServices.
+    /// Landmark masters and places, regions, cities, ministry tariffs, car makes, governorates and
+    /// vehicle lookups, through ManagmentServices.
     /// </summary>
     public class SetupLookupTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M25 districts / service cities (polygons) and M29 app saved locations, through ManagmentServices on PostGIS.
+    /// Districts / service cities (polygons) and app saved locations, through ManagmentServices on PostGIS.
     /// Each test works in its own patch of the map, so districts and locations of other tests stay out of its way.
     /// </summary>
     public class SpatialTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// M08 back-office users and logins, and the access check that guards the management operations.
+    /// Back-office users and logins, and the access check that guards the management operations.
     /// </summary>
     public class UsersTests
     {

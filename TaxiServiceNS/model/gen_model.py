@@ -4,7 +4,7 @@
 Writes TaxiServiceNS/Model.csdl, Model.ssdl and Model.msl (EF6, schema version 3) and
 replaces the region between "-- BEGIN GENERATED TABLES" and "-- END GENERATED TABLES" of
 TaxiServiceNS/Schema.sql. The model holds the entity sets and the function imports that
-the jobs reach (lists below); types, keys, parameters and result columns are read from the
+the services reach (lists below); types, keys, parameters and result columns are read from the
 classes, the DbSet properties and the stored-procedure wrappers of VelriRexEntities, and the
 output parameters from the callers that pass them.
 
@@ -19,75 +19,75 @@ ROOT = os.path.abspath(os.path.join(os.path.dirname(__file__), '..', '..'))
 SRC = os.path.join(ROOT, 'TaxiServiceNS')
 CALLER_DIRS = [SRC]
 
-# DbSet property names on VelriRexEntities that the jobs reach (JOBS.md, "DbSets reached by the
-# jobs"). Login, User and RoleTypes are also read by AccessValidation.checkUserAccess.
+# DbSet property names on VelriRexEntities that the services reach. Login, User and RoleTypes are
+# also read by AccessValidation.checkUserAccess.
 ENTITY_SETS = [
-    'AndroidBooking',              # C01
-    'BookingWithNoCarsAvailable',  # M18 (GetBookingWithNoCarsAvailable)
-    'app_location_address',        # M29 C04
-    'BookingSchedule',             # C02 (procedures only)
-    'BookType',                    # M01
-    'CallTaxiCompany',             # M03, M04 isGroupExist, M09 checkDriverPhno
-    'car_colors',                  # M36
-    'car_make_models',             # M34
-    'car_makes',                   # M34
-    'car_years',                   # M36
-    'City',                        # M01 M07
-    'ContactUs',                   # M27 (read by its procedures)
-    'Credit_Promotion_Code',       # M23
-    'Currencies',                  # M22 M23 M24
-    'Customers_TransactionTypes',  # M21 M22 (procedures)
-    'Dashboard',                   # M09 C01
-    'DiscountPromoCode',           # M24
-    'Districts',                   # M14 M25
-    'Driver',                      # M09 M11 M13 M14 M15 M20 M33 C01 C03 C09
-    'driver_booking_notifiction',  # C01
-    'driver_classes',              # M09
-    'Driver_Coupos',               # M33
-    'Driver_District_Cities',      # M35
-    'Driver_Districts',            # M35
-    'Driver_Profile_Pic',          # M10 M11
-    'Driver_Trans_History',        # M13
-    'DriverProofingDocuments',     # M10 M11
-    'DriverRegisterRequests',      # M11 M12
-    'DriverPaymentTypeLookup',     # M20 M22 (procedures)
-    'DriverRejectHistories',       # M17 M18 M31 (procedures)
-    'DriverRequestImages',         # M10 M11
-    'Drivers_Rating',              # M20 (GetDriversBallanceForCompany)
-    'Drivers_Wallet_Transactions', # M13 M20 (procedures)
-    'DriversExcptionList',         # M14
-    'DriverStatusTracker',         # M17 (procedures)
-    'EnterpriseCustomers',         # M28
-    'Fresh_BookType',              # M01
-    'Fresh_CarType',               # M01
-    'Fresh_CustomerLogin',         # M28
-    'Fresh_Package',               # M01
-    'Groups',                      # M04
-    'Landmark',                    # M05 C02
-    'LandmarkMaster',              # M05
-    'Login',                       # M01 M08 C10, access check
-    'management_user_access',      # M08 M09 M11
-    'Master_Package',              # M01
-    'MasterCarType',               # M01
-    'Ministry_Tariff',             # M26
-    'Organisation',                # M01 M02 M03 M08
-    'Parcels',                     # M32
-    'Region',                      # M06
-    'RoleTypes',                   # M01 M08, access check
-    'TaxiOfficeCustomer',          # C01 C04
-    'TripEnd',                     # C06 C07, read by the collection and trip procedures
-    'TripStart',                   # C07, read by GetTotalTripCollectionLevel3
-    'User',                        # M01 M08 C10, access check
-    'user_notifications',          # M15
-    'Usergroup',                   # M08
-    'UserTypes',                   # M01
-    'Wallet_Transactions',         # M21 (procedures)
-    'VehiclesLocations',           # C08, read by GetDriverDailyRoute and GetBookingRoute
-    'VehicleQueueSummary',         # C03 (procedures only)
+    'AndroidBooking',
+    'BookingWithNoCarsAvailable',  # read by GetBookingWithNoCarsAvailable
+    'app_location_address',
+    'BookingSchedule',             # read by procedures only
+    'BookType',
+    'CallTaxiCompany',             # also read by isGroupExist and checkDriverPhno
+    'car_colors',
+    'car_make_models',
+    'car_makes',
+    'car_years',
+    'City',
+    'ContactUs',                   # read by its procedures
+    'Credit_Promotion_Code',
+    'Currencies',
+    'Customers_TransactionTypes',  # read by procedures
+    'Dashboard',
+    'DiscountPromoCode',
+    'Districts',
+    'Driver',
+    'driver_booking_notifiction',
+    'driver_classes',
+    'Driver_Coupos',
+    'Driver_District_Cities',
+    'Driver_Districts',
+    'Driver_Profile_Pic',
+    'Driver_Trans_History',
+    'DriverProofingDocuments',
+    'DriverRegisterRequests',
+    'DriverPaymentTypeLookup',     # read by procedures
+    'DriverRejectHistories',       # read by procedures
+    'DriverRequestImages',
+    'Drivers_Rating',              # read by GetDriversBallanceForCompany
+    'Drivers_Wallet_Transactions', # read by procedures
+    'DriversExcptionList',
+    'DriverStatusTracker',         # read by procedures
+    'EnterpriseCustomers',
+    'Fresh_BookType',
+    'Fresh_CarType',
+    'Fresh_CustomerLogin',
+    'Fresh_Package',
+    'Groups',
+    'Landmark',
+    'LandmarkMaster',
+    'Login',                       # also read by the access check
+    'management_user_access',
+    'Master_Package',
+    'MasterCarType',
+    'Ministry_Tariff',
+    'Organisation',
+    'Parcels',
+    'Region',
+    'RoleTypes',                   # also read by the access check
+    'TaxiOfficeCustomer',
+    'TripEnd',                     # read by the collection and trip procedures
+    'TripStart',                   # read by GetTotalTripCollectionLevel3
+    'User',                        # also read by the access check
+    'user_notifications',
+    'Usergroup',
+    'UserTypes',
+    'Wallet_Transactions',         # read by procedures
+    'VehiclesLocations',           # read by GetDriverDailyRoute and GetBookingRoute
+    'VehicleQueueSummary',         # read by procedures only
 ]
 
-# Stored procedures that the jobs reach (JOBS.md, "Stored procedures reached by the jobs"), by
-# wrapper name; each wrapper passes its own name to ExecuteFunction.
+# Stored procedures that the services reach, by wrapper name; each wrapper passes its own name to
+# ExecuteFunction.
 FUNCTIONS = [
     'AcceptanceReport', 'Add_DriverWalletTransaction', 'add_test_params', 'Add_WalletTransactions',
     'AddBookingSchedule', 'AddCompanyCustomer', 'AddCompanyLandmarkOnMap', 'AddVehicleToQueueManually',
@@ -645,8 +645,18 @@ def check():
 
 
 BEGIN, END = '-- BEGIN GENERATED TABLES', '-- END GENERATED TABLES'
-PROCEDURE_SECTIONS = ['M01-M04', 'M05-M07 M26 M34-M36', 'M08', 'M09-M15', 'M20-M24 M33',
-                      'M16-M19 M30 M31', 'M25 M29', 'M27 M28 M32', 'C01-C05 C09 C10', 'C06-C08']
+PROCEDURE_SECTIONS = [
+    'masters, organisations, companies, groups',
+    'landmarks, regions, cities, tariffs, vehicle lookups',
+    'users and logins',
+    'drivers',
+    'wallets, promotion codes, driver coupons',
+    'reports and KPIs',
+    'districts and saved locations',
+    'contact us, enterprise customers, parcels',
+    'customer site',
+    'charts, reports and routes',
+]
 
 
 def write_tables(entities):
