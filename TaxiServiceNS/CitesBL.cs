@@ -83,7 +83,7 @@ namespace TaxiServiceNS
                 cityObj1.DistrictName = obj.CityName;
                 cityObj1.SearchDistance = obj.SearchDistance;
                 cityObj1.Points = obj.CustomerPoints;
-                cityObj1.PointCoversionRate = (double)obj.CustomerPointsConversionRate;
+                cityObj1.PointCoversionRate = obj.CustomerPointsConversionRate;
                 cityObj1.PointsBonusPerUnit = obj.CustomerPointsPerUnit;
 
                 cityObj1.DriverPoints = obj.DriverPoints;
@@ -118,7 +118,7 @@ namespace TaxiServiceNS
                 cityObj1.DistrictName = obj.CityName;
                 cityObj1.SearchDistance = obj.SearchDistance;
                 cityObj1.Points = obj.CustomerPoints;
-                cityObj1.PointCoversionRate = (double)obj.CustomerPointsConversionRate;
+                cityObj1.PointCoversionRate = obj.CustomerPointsConversionRate;
                 cityObj1.PointsBonusPerUnit = obj.CustomerPointsPerUnit;
 
                 cityObj1.DriverPoints = obj.DriverPoints;

@@ -110,15 +110,15 @@ namespace TaxiServiceNS
                 history.credit = ob.amount;
                 if (driver.DistrictOID == 2) // sharqiya
                 {
-                    maxBunous = (int)3;
+                    maxBunous = 3;
                 }
                 else if (driver.DistrictOID == 13)//Riyadh
                 {
-                    maxBunous = (int)1;
+                    maxBunous = 1;
                 }
                 else
                 {
-                    maxBunous = (int)5;
+                    maxBunous = 5;
                 }
 
                 if (ob.amount > maxBunous)

@@ -14,10 +14,8 @@ namespace TaxiServiceNS
         {
             VelriRexEntities DBContext = new VelriRexEntities();
 
-            var _CarColors = (from color in DBContext.car_colors
-                              select new { color = color.name }).ToArray();
-
-            return _CarColors;
+            return (from color in DBContext.car_colors
+                    select new { color = color.name }).ToArray();
         }
         /// <summary>
         /// Each element is an anonymous object with one property, year.
@@ -27,10 +25,8 @@ namespace TaxiServiceNS
             VelriRexEntities DBContext = new VelriRexEntities();
 
 
-            var _carYears = (from year in DBContext.car_years
-                             select new { year = year.name }).ToArray();
-
-            return _carYears;
+            return (from year in DBContext.car_years
+                    select new { year = year.name }).ToArray();
         }
 
 

@@ -120,8 +120,7 @@ namespace TaxiServiceNS
                     // The expiry passes through the current culture's default text and back before
                     // formatting, so seconds are dropped and the round trip depends on that
                     // culture reading its own output.
-                    var dtr = DateTime.Parse(item.promoCC.BalanceExpireDate.ToString());
-                    obj.BalanceExpireDate = dtr.ToString(format, CultureInfo.InvariantCulture);
+                    obj.BalanceExpireDate = DateTime.Parse(item.promoCC.BalanceExpireDate.ToString()).ToString(format, CultureInfo.InvariantCulture);
                 }
                 obj.PeriodOfExpireAfterRedeemInDays = item.promoCC.PeriodOfExpireAfterRedeemInDays;
                 codeObjList.Add(obj);

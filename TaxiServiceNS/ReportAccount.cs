@@ -24,14 +24,12 @@ namespace TaxiServiceNS
         public Array GetTaxiOfficeBookingsReport(string bookingStatus, DateTime fromDate, DateTime toDate, int companyId, string bookedBy, long userOID, string token)
         {
             VelriRexEntities GetConnection = new VelriRexEntities();
-            var output = GetConnection.GetTaxiOfficeBookingsReport(bookingStatus, fromDate, toDate, companyId, bookedBy, userOID, token).ToArray();
-            return output;
+            return GetConnection.GetTaxiOfficeBookingsReport(bookingStatus, fromDate, toDate, companyId, bookedBy, userOID, token).ToArray();
         }
         public Array GetCompanyDailyBookings(DateTime fromDate, DateTime toDate, int companyId, int userOID, string token)
         {
             VelriRexEntities GetConnection = new VelriRexEntities();
-            var output = GetConnection.GetCompanyDailyBookings(fromDate, toDate, companyId, userOID, token).ToArray();
-            return output;
+            return GetConnection.GetCompanyDailyBookings(fromDate, toDate, companyId, userOID, token).ToArray();
         }
 
         /// <summary>
@@ -214,7 +212,7 @@ namespace TaxiServiceNS
                 // Converts a second count to hours and minutes. Example: 5400 seconds gives
                 // "01:30". Hours are counted in total, so 90000 seconds (25 hours) shows as
                 // "25:00".
-                TimeSpan span = TimeSpan.FromSeconds((double)res);
+                TimeSpan span = TimeSpan.FromSeconds(res);
                 result = string.Format("{0:00}:{1:00}", (int)span.TotalHours, span.Minutes);
             }
 
@@ -346,8 +344,7 @@ namespace TaxiServiceNS
         public Array GetVehicleCurrentLocation(string iMEIno, int companyId)
         {
             VelriRexEntities GetConnection = new VelriRexEntities();
-            var output = GetConnection.GetVehicleCurrentLocation(iMEIno, companyId).ToArray();
-            return output;
+            return GetConnection.GetVehicleCurrentLocation(iMEIno, companyId).ToArray();
         }
         public List<CustomerBallanceObject> GetBallaceForAllCustomers(string name, string mobile, bool? isBlocked, bool? isDealer, DateTime? fromDate, DateTime? toDate, int district)
         {

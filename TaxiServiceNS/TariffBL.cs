@@ -32,26 +32,24 @@ namespace TaxiServiceNS
                 existingTariff.DistanceCycleNight = 100;
                 existingTariff.WaitingCyclePeriodDay = 20;
                 existingTariff.WaitingCyclePeriodNight = 20;
-                // Each nullable input is cast to double, so a null value throws and the whole
-                // update reports "failed" with nothing saved.
-                existingTariff.StartingCharge = Math.Round((double)obj.StartCharge_Day,3);
-				existingTariff.StartingChargeNight = Math.Round((double)obj.StartCharge_Night, 3);
-				existingTariff.MinTripCharge = Math.Round((double)obj.MinCharge_Day, 3);
-				existingTariff.MinTripChargeNight = Math.Round((double)obj.MinCharge_Night, 3);
+                existingTariff.StartingCharge = Math.Round(obj.StartCharge_Day,3);
+				existingTariff.StartingChargeNight = Math.Round(obj.StartCharge_Night, 3);
+				existingTariff.MinTripCharge = Math.Round(obj.MinCharge_Day, 3);
+				existingTariff.MinTripChargeNight = Math.Round(obj.MinCharge_Night, 3);
 				// Input is a charge per kilometre; with a 100 m cycle a charge of 0.5 per km gives
 				// 0.5 * 100 / 1000 = 0.05 per cycle.
-				existingTariff.DistanceCycleChargeDay = Math.Round((double)((obj.DistanceCharge_Day * existingTariff.DistanceCycleDay) / 1000d), 3);
-				existingTariff.DistanceCycleChargeNight = Math.Round((double)((obj.DistanceCharge_Night * existingTariff.DistanceCycleNight) / 1000d), 3);
+				existingTariff.DistanceCycleChargeDay = Math.Round(((obj.DistanceCharge_Day * existingTariff.DistanceCycleDay) / 1000d), 3);
+				existingTariff.DistanceCycleChargeNight = Math.Round(((obj.DistanceCharge_Night * existingTariff.DistanceCycleNight) / 1000d), 3);
 				// Input is a charge per hour converted to per second, then multiplied by the 20 s
 				// cycle: 3.6 per hour gives 3.6 / 3600 * 20 = 0.02 per cycle.
 				existingTariff.WaitingCycleChargeDay = Math.Round(((obj.WaitingCharge_Day / 60f / 60f) * existingTariff.WaitingCyclePeriodDay), 3);
 				existingTariff.WaitingCycleChargeNight = Math.Round(((obj.WaitingCharge_Night / 60f / 60f) * existingTariff.WaitingCyclePeriodNight), 3);
-				existingTariff.CustomerCancelPenalty = Math.Round((double)obj.User_Penelty, 3);
-				existingTariff.CanceledTripMaxCompensate = Math.Round((double)obj.Driver_Compensation, 3);
-				existingTariff.CanceledTripMinCompensateDistance = Math.Round((double)obj.Penalty_Distance, 3);
-				existingTariff.tax= Math.Round((double)obj.Tax, 3);
-				existingTariff.gov_fees = Math.Round((double)obj.Gov_Fees, 3);
-				existingTariff.commission = Math.Round((double)obj.App_Commission, 3);
+				existingTariff.CustomerCancelPenalty = Math.Round(obj.User_Penelty, 3);
+				existingTariff.CanceledTripMaxCompensate = Math.Round(obj.Driver_Compensation, 3);
+				existingTariff.CanceledTripMinCompensateDistance = Math.Round(obj.Penalty_Distance, 3);
+				existingTariff.tax= Math.Round(obj.Tax, 3);
+				existingTariff.gov_fees = Math.Round(obj.Gov_Fees, 3);
+				existingTariff.commission = Math.Round(obj.App_Commission, 3);
 				db.SaveChanges();
 				return "success";
 			}
@@ -79,26 +77,26 @@ namespace TaxiServiceNS
 				newTariff.DistrictOID = obj.District_OID;
 				newTariff.Currency_OID = obj.Currency_OID;
 				newTariff.CarType = obj.ServiceType;
-                newTariff.StartingCharge = Math.Round((double)obj.StartCharge_Day, 3);
-				newTariff.StartingChargeNight = Math.Round((double)obj.StartCharge_Night, 3);
-				newTariff.MinTripCharge = Math.Round((double)obj.MinCharge_Day, 3);
-				newTariff.MinTripChargeNight = Math.Round((double)obj.MinCharge_Night, 3);
+                newTariff.StartingCharge = Math.Round(obj.StartCharge_Day, 3);
+				newTariff.StartingChargeNight = Math.Round(obj.StartCharge_Night, 3);
+				newTariff.MinTripCharge = Math.Round(obj.MinCharge_Day, 3);
+				newTariff.MinTripChargeNight = Math.Round(obj.MinCharge_Night, 3);
 				// Same per-kilometre to per-100 m conversion as in UpdateTariff, so both paths
 				// store identical values for identical input.
-				newTariff.DistanceCycleChargeDay = Math.Round((double)((obj.DistanceCharge_Day * newTariff.DistanceCycleDay) / 1000d), 3);
-				newTariff.DistanceCycleChargeNight =Math.Round((double)((obj.DistanceCharge_Night*newTariff.DistanceCycleNight)/1000d),3);
+				newTariff.DistanceCycleChargeDay = Math.Round(((obj.DistanceCharge_Day * newTariff.DistanceCycleDay) / 1000d), 3);
+				newTariff.DistanceCycleChargeNight =Math.Round(((obj.DistanceCharge_Night*newTariff.DistanceCycleNight)/1000d),3);
 				newTariff.WaitingCycleChargeDay = Math.Round(((obj.WaitingCharge_Day / 60f / 60f) * newTariff.WaitingCyclePeriodDay), 3);
 				newTariff.WaitingCycleChargeNight = Math.Round(((obj.WaitingCharge_Night / 60f / 60f) * newTariff.WaitingCyclePeriodNight), 3);
-				newTariff.CustomerCancelPenalty = Math.Round((double)obj.User_Penelty, 3);
-				newTariff.CanceledTripMaxCompensate = Math.Round((double)obj.Driver_Compensation, 3);
-				newTariff.CanceledTripMinCompensateDistance = Math.Round((double)obj.Penalty_Distance, 3);
+				newTariff.CustomerCancelPenalty = Math.Round(obj.User_Penelty, 3);
+				newTariff.CanceledTripMaxCompensate = Math.Round(obj.Driver_Compensation, 3);
+				newTariff.CanceledTripMinCompensateDistance = Math.Round(obj.Penalty_Distance, 3);
                 newTariff.DistanceCycleDay = 100;
                 newTariff.DistanceCycleNight = 100;
                 newTariff.WaitingCyclePeriodDay = 20;
                 newTariff.WaitingCyclePeriodNight = 20;
-                newTariff.tax = Math.Round((double)obj.Tax, 3);
-				newTariff.gov_fees = Math.Round((double)obj.Gov_Fees, 3);
-				newTariff.commission = Math.Round((double)obj.App_Commission, 3);
+                newTariff.tax = Math.Round(obj.Tax, 3);
+				newTariff.gov_fees = Math.Round(obj.Gov_Fees, 3);
+				newTariff.commission = Math.Round(obj.App_Commission, 3);
 				db.Ministry_Tariff.Add(newTariff);
 				db.SaveChanges();
 				return "success";

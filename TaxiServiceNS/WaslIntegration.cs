@@ -105,9 +105,7 @@ namespace TaxiServiceNS
 
             var rsp = webApi.Execute(request);
 
-            var result = JsonConvert.DeserializeObject<RegisterResponse>(rsp.Content);
-
-            return result;
+            return JsonConvert.DeserializeObject<RegisterResponse>(rsp.Content);
 
 
         }
@@ -186,9 +184,7 @@ namespace TaxiServiceNS
 
             var rsp = webApi.Execute(request);
 
-            var result = JsonConvert.DeserializeObject<DriverStatuscheckResult>(rsp.Content);
-
-            return result;
+            return JsonConvert.DeserializeObject<DriverStatuscheckResult>(rsp.Content);
 
         }
 
@@ -235,9 +231,7 @@ namespace TaxiServiceNS
             }
 
 
-            var result = JsonConvert.DeserializeObject<List<CeckAllDriversRoot>>(rsp.Content);
-
-            return result;
+            return JsonConvert.DeserializeObject<List<CeckAllDriversRoot>>(rsp.Content);
         }
 
 
@@ -317,9 +311,7 @@ namespace TaxiServiceNS
             }
 
 
-            var result = JsonConvert.DeserializeObject<WaslTripRegistrationResult>(rsp.Content);
-
-            return result;
+            return JsonConvert.DeserializeObject<WaslTripRegistrationResult>(rsp.Content);
 
         }
 
@@ -401,9 +393,7 @@ namespace TaxiServiceNS
             }
 
 
-            var result = JsonConvert.DeserializeObject<WaslLocationUpdateResult>(rsp.Content);
-
-            return result;
+            return JsonConvert.DeserializeObject<WaslLocationUpdateResult>(rsp.Content);
 
         }
 
