@@ -99,13 +99,13 @@ namespace TaxiServiceNS
 				}
 				else
 				{
-					TaxiOfficeCustomer Onlinecustomer = new TaxiOfficeCustomer();
-					Onlinecustomer.CustomerName = oDSBookingObject.Name;
-					Onlinecustomer.CustomerCallingNumber = oDSBookingObject.PhoneNumber;
-					Onlinecustomer.PickupAddress = oDSBookingObject.FromLocation;
-					Onlinecustomer.TaxiCompanyID = oDSBookingObject.CompanyId;
-					Onlinecustomer.Is_black_List = false;
-					db.TaxiOfficeCustomer.Add(Onlinecustomer);
+					TaxiOfficeCustomer newCustomer = new TaxiOfficeCustomer();
+					newCustomer.CustomerName = oDSBookingObject.Name;
+					newCustomer.CustomerCallingNumber = oDSBookingObject.PhoneNumber;
+					newCustomer.PickupAddress = oDSBookingObject.FromLocation;
+					newCustomer.TaxiCompanyID = oDSBookingObject.CompanyId;
+					newCustomer.Is_black_List = false;
+					db.TaxiOfficeCustomer.Add(newCustomer);
 				}
 				db.SaveChanges();
 

@@ -15,7 +15,7 @@ namespace TaxiServiceNS
             VelriRexEntities taxiDB = new VelriRexEntities();
             CallTaxiCompany oCallTaxiCompany = new CallTaxiCompany();
             
-            ConvertToVehicle(oCallTaxiCompanyObject, oCallTaxiCompany);
+            ConvertToCallTaxiCompany(oCallTaxiCompanyObject, oCallTaxiCompany);
             taxiDB.CallTaxiCompany.Add(oCallTaxiCompany);
 
             taxiDB.SaveChanges();
@@ -28,7 +28,7 @@ namespace TaxiServiceNS
         {
             using (VelriRexEntities db = new VelriRexEntities())
             {
-                var result = db.CallTaxiCompany.Where(Dri => Dri.OID == OID).FirstOrDefault();
+                var result = db.CallTaxiCompany.Where(company => company.OID == OID).FirstOrDefault();
                 if (result != null)
                 {
                     result.Logo = FileName;
@@ -40,7 +40,7 @@ namespace TaxiServiceNS
         /// <summary>
         /// Copies the caller's fields and then applies default settings for a new company.
         /// </summary>
-        private void ConvertToVehicle(CallTaxiCompanyObject oCallTaxiCompanyObject, CallTaxiCompany oCallTaxiCompany)
+        private void ConvertToCallTaxiCompany(CallTaxiCompanyObject oCallTaxiCompanyObject, CallTaxiCompany oCallTaxiCompany)
         {
             
             // The OID is copied from the incoming object; it is the value returned after saving in
@@ -150,12 +150,12 @@ namespace TaxiServiceNS
             // Like city deletion this is a soft delete that sets status "I"; First throws when the
             // OID does not exist.
             VelriRexEntities dbDel = new VelriRexEntities();
-            var online = (from taxi in dbDel.CallTaxiCompany
-                          where taxi.OID == iOID
-                          select taxi).First();
-            online.status = "I";
+            var company = (from taxi in dbDel.CallTaxiCompany
+                           where taxi.OID == iOID
+                           select taxi).First();
+            company.status = "I";
             dbDel.SaveChanges();
-            return online.OID.ToString();
+            return company.OID.ToString();
         }
 
         /// <summary>
@@ -194,8 +194,7 @@ namespace TaxiServiceNS
         public CallTaxiCompanyObject GetCompanyMapSetting(int CompanyOID,int OrgOID)
         {
             // Always returns a new empty object; nothing is read from the database.
-            CallTaxiCompanyObject o=new CallTaxiCompanyObject();
-            return o;
+            return new CallTaxiCompanyObject();
         }
 
 

@@ -142,9 +142,9 @@ namespace TaxiServiceNS
         public string AddMake(CarMake obj)
         {
             VelriRexEntities DBContext = new VelriRexEntities();
-            car_makes carmodel = new car_makes();
-            carmodel.Name = obj.Name;
-            DBContext.car_makes.Add(carmodel);
+            car_makes carmake = new car_makes();
+            carmake.Name = obj.Name;
+            DBContext.car_makes.Add(carmake);
             DBContext.SaveChanges();
             return "success";
         }
@@ -156,7 +156,7 @@ namespace TaxiServiceNS
             VelriRexEntities DBContext = new VelriRexEntities();
             car_make_models carmodel = new car_make_models();
             carmodel.Name = obj.Name;
-            carmodel.Make_OID = (int)obj.Make;
+            carmodel.Make_OID = obj.Make;
             DBContext.car_make_models.Add(carmodel);
             DBContext.SaveChanges();
             return "success";

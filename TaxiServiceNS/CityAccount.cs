@@ -127,12 +127,12 @@ namespace TaxiServiceNS
             VelriRexEntities db = new VelriRexEntities();
             // First throws when no city has this OID, so an unknown id raises an exception instead
             // of returning.
-            var taxi = (from place in db.City
+            var city = (from place in db.City
                         where place.OID == iOID
                         select place).First();
             // A soft delete: the row stays and status "I" hides it from the active-only queries in
             // this class.
-            taxi.status = "I";
+            city.status = "I";
 
             db.SaveChanges();
             return "1";

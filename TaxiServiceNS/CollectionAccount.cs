@@ -88,11 +88,11 @@ namespace TaxiServiceNS
                 objectMeter.TripEndTime = dt1.ToString("hh:mm tt");
                 objectMeter.Distance = string.Format("{0:0.00}", item.Distance);
                 objectMeter.TotalFare = string.Format("{0:0.00}", item.Amount);
-                string[] CreditTime = new string[3];
+                string[] durationParts = new string[3];
                 // Duration must hold at least one ':'; hours and minutes are kept and any seconds
                 // part is dropped, so "01:20:33" becomes "01:20".
-                CreditTime = item.Duration.Split(':');
-                objectMeter.Duration = (CreditTime[0] + ":" + CreditTime[1]);
+                durationParts = item.Duration.Split(':');
+                objectMeter.Duration = (durationParts[0] + ":" + durationParts[1]);
                 // The literal text "null" coming from the procedure is shown as a blank.
                 objectMeter.CustomerName = item.CustomerName == "null" ? " " : item.CustomerName;
                 objectMeter.BookingID = Convert.ToInt64(item.BookingID);

@@ -67,7 +67,7 @@ namespace TaxiServiceNS
         {
             VelriRexEntities Obd = new VelriRexEntities();
 
-            Driver oModifyDriver = Obd.Driver.Where(Dev => Dev.OID == oDriverObject.OID).FirstOrDefault();
+            Driver oModifyDriver = Obd.Driver.Where(driver => driver.OID == oDriverObject.OID).FirstOrDefault();
             if (oModifyDriver != null)
             {
                 ConvertToDriver(oDriverObject, oModifyDriver);
@@ -100,27 +100,27 @@ namespace TaxiServiceNS
 
             // The stored procedure applies the user, organisation and optional company filters; a
             // null companyId is passed through unchanged.
-            foreach (pGetDrivers_Result oModifyDevice in Obd.pGetDrivers(UserOID, OrgOID, companyId))
+            foreach (pGetDrivers_Result oDriver in Obd.pGetDrivers(UserOID, OrgOID, companyId))
             {
                 DObj = new DriverObject();
-                DObj.DriverFirstName = oModifyDevice.DriverFirstName;
-                DObj.DriverLastName = oModifyDevice.DriverLastName;
-                DObj.Photo = oModifyDevice.Photo;
-                DObj.doj = oModifyDevice.DOJ;
-                DObj.LicExpdate = oModifyDevice.LicExpDate;
-                DObj.CompanyName = oModifyDevice.compName;
-                DObj.PermanentAddress = oModifyDevice.PermanentAddress;
-                DObj.OID = oModifyDevice.OID;
-                DObj.CorporateMobileNumber = oModifyDevice.CorporateMobileNumber;
-                DObj.DrivingExperience = oModifyDevice.DrivingExperience;
-                DObj.IDProof = oModifyDevice.IDProof;
-                DObj.EmpID = oModifyDevice.EmpID;
-                DObj.CompanyId = oModifyDevice.CompanyId;
-                DObj.TypeCode = oModifyDevice.TypeCode;
-                DObj.EMailID = oModifyDevice.EMailID;
-                DObj.Documents = oModifyDevice.Documents;
-                DObj.RegisteredFrom = oModifyDevice.RegisteredFrom;
-                DObj.Viewed = oModifyDevice.viewed;
+                DObj.DriverFirstName = oDriver.DriverFirstName;
+                DObj.DriverLastName = oDriver.DriverLastName;
+                DObj.Photo = oDriver.Photo;
+                DObj.doj = oDriver.DOJ;
+                DObj.LicExpdate = oDriver.LicExpDate;
+                DObj.CompanyName = oDriver.compName;
+                DObj.PermanentAddress = oDriver.PermanentAddress;
+                DObj.OID = oDriver.OID;
+                DObj.CorporateMobileNumber = oDriver.CorporateMobileNumber;
+                DObj.DrivingExperience = oDriver.DrivingExperience;
+                DObj.IDProof = oDriver.IDProof;
+                DObj.EmpID = oDriver.EmpID;
+                DObj.CompanyId = oDriver.CompanyId;
+                DObj.TypeCode = oDriver.TypeCode;
+                DObj.EMailID = oDriver.EMailID;
+                DObj.Documents = oDriver.Documents;
+                DObj.RegisteredFrom = oDriver.RegisteredFrom;
+                DObj.Viewed = oDriver.viewed;
                 DriverList.Add(DObj);
             }
 
@@ -207,15 +207,15 @@ namespace TaxiServiceNS
 
             // One customer object is built per procedure row, in the order the procedure returns
             // them.
-            foreach (pGetAllCustomers_Result oModifyDevice in Obd.pGetAllCustomers(OrgOID))
+            foreach (pGetAllCustomers_Result oCustomer in Obd.pGetAllCustomers(OrgOID))
             {
                 CObj = new CustomerObject();
-                CObj.Name = oModifyDevice.CustomerName;
-                CObj.MobileNo = oModifyDevice.MobileNo;
-                CObj.EmailId = oModifyDevice.EmailId;
-                CObj.DateTime = oModifyDevice.CreatedAt;
-                CObj.IsBlocked = oModifyDevice.IsBlocked;
-                CObj.OID = oModifyDevice.OID;
+                CObj.Name = oCustomer.CustomerName;
+                CObj.MobileNo = oCustomer.MobileNo;
+                CObj.EmailId = oCustomer.EmailId;
+                CObj.DateTime = oCustomer.CreatedAt;
+                CObj.IsBlocked = oCustomer.IsBlocked;
+                CObj.OID = oCustomer.OID;
 
                 CustomersList.Add(CObj);
             }
@@ -227,17 +227,17 @@ namespace TaxiServiceNS
         {
             VelriRexEntities Obd = new VelriRexEntities();
 
-            Fresh_CustomerLogin oMdfDevice = Obd.Fresh_CustomerLogin.Where(Dev => Dev.OID == CustomerOID).FirstOrDefault();
+            Fresh_CustomerLogin oCustomer = Obd.Fresh_CustomerLogin.Where(customer => customer.OID == CustomerOID).FirstOrDefault();
 
-            if (oMdfDevice != null)
+            if (oCustomer != null)
             {
                 // Convert.ToByte throws OverflowException for a status outside 0 to 255.
-                oMdfDevice.IsBlocked = Convert.ToByte(Status);
+                oCustomer.IsBlocked = Convert.ToByte(Status);
 
                 Obd.SaveChanges();
             }
 
-            return oMdfDevice != null ? oMdfDevice.OID : 0;
+            return oCustomer != null ? oCustomer.OID : 0;
         }
 
         public int UpdateDriverNameAndPhone(int driverOId, int companyId, string driverFirstName,string driverPhoneNo)

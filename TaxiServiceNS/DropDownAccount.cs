@@ -158,11 +158,11 @@ namespace TaxiServiceNS
             }
             return list;
         }
-        private List<DropDownObject> ConvertToVehicleListObjectList(List<User> oLogin)
+        private List<DropDownObject> ConvertToUserDisplayNameObjectList(List<User> oLstUser)
         {
             var list = new List<DropDownObject>();
             var obj = new DropDownObject();
-            foreach (var item in oLogin)
+            foreach (var item in oLstUser)
             {
                 obj = new DropDownObject();
                 obj.OID = item.OID;
@@ -212,11 +212,11 @@ namespace TaxiServiceNS
             }
             return list;
         }
-        private List<DropDownObject> ConvertPackage(List<Fresh_Package> oLstFreshCarType)
+        private List<DropDownObject> ConvertPackage(List<Fresh_Package> oLstFreshPackage)
         {
             var list = new List<DropDownObject>();
             var obj = new DropDownObject();
-            foreach (var item in oLstFreshCarType)
+            foreach (var item in oLstFreshPackage)
             {
                 obj = new DropDownObject();
                 // .Value throws when PackageId is null, so a single row without a package id fails
@@ -227,7 +227,7 @@ namespace TaxiServiceNS
             }
             return list;
         }
-        private List<DropDownObject> ConvertToddlObRoutejectList(List<Route> oLstDDL)
+        private List<DropDownObject> ConvertToRouteObjectList(List<Route> oLstDDL)
         {
             var list = new List<DropDownObject>();
             var obj = new DropDownObject();

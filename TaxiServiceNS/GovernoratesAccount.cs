@@ -103,8 +103,8 @@ namespace TaxiServiceNS
 
             // Remove only marks the row for deletion until SaveChanges runs. So this count still
             // includes the city being deleted, and 1 means it was the district's last city.
-            int finalize = DBContext.Driver_District_Cities.Where(m => m.District_OID == DistrictOID).Count();
-            if (finalize == 1)
+            int cityCount = DBContext.Driver_District_Cities.Where(m => m.District_OID == DistrictOID).Count();
+            if (cityCount == 1)
             {
                 // The district itself is removed in the same SaveChanges as its last city.
                 var District = DBContext.Driver_Districts.Where(m => m.OID == DistrictOID).FirstOrDefault();
@@ -112,7 +112,7 @@ namespace TaxiServiceNS
             }
             DBContext.SaveChanges();
 
-            return finalize.ToString();
+            return cityCount.ToString();
         }
 
         /// <summary>
@@ -159,10 +159,10 @@ namespace TaxiServiceNS
         public string AddCity(CityModel obj)
         {
             VelriRexEntities DBContext = new VelriRexEntities();
-            Driver_District_Cities driverDistricts = new Driver_District_Cities();
-            driverDistricts.Name = obj.Name;
-            driverDistricts.District_OID = obj.Governorate;
-            DBContext.Driver_District_Cities.Add(driverDistricts);
+            Driver_District_Cities driverDistrictCity = new Driver_District_Cities();
+            driverDistrictCity.Name = obj.Name;
+            driverDistrictCity.District_OID = obj.Governorate;
+            DBContext.Driver_District_Cities.Add(driverDistrictCity);
             DBContext.SaveChanges();
             return "success";
         }

@@ -86,9 +86,9 @@ namespace TaxiServiceNS
                                where oUser.OID==oLoginObject.UserOID
                                
                                select new { oUser.CompanyId };
-                var companyId = Resultss.ToList();
+                var lstCompanyId = Resultss.ToList();
                 Login oLogin = ConvertToLogin(oLoginObject, null);
-                oLogin.CompanyId = companyId[0].CompanyId;
+                oLogin.CompanyId = lstCompanyId[0].CompanyId;
             Guid tokenID = Guid.NewGuid();
             oLogin.TokenID = tokenID.ToString();
             oLogin.OrganizationOID = oLoginObject.OrgOID;
@@ -131,26 +131,26 @@ namespace TaxiServiceNS
 
             VelriRexEntities odbtaxiEntities = new VelriRexEntities();
             List<LoginObject> Get_AllSelectLogin = new List<LoginObject>();
-            LoginObject odat_lstUser = null;
+            LoginObject oLoginObject = null;
             var values = odbtaxiEntities.pGetUserLogin(UserOID, companyId, GroupOID, OrgOID, RoleID);
 
             foreach (var val in values)
             {
-                odat_lstUser = new LoginObject();
-                odat_lstUser.CompanyId = val.CompanyId;
-                odat_lstUser.IsLocked = val.IsLocked;
-                odat_lstUser.DisplayName = val.DisplayName;
-                odat_lstUser.Password = val.Password;
-                odat_lstUser.CreatedAt = val.CreatedAt;
-                odat_lstUser.CreatedBy = val.CreatedBy;
-                odat_lstUser.UserName = val.UserName;
-                odat_lstUser.UserOID = val.UserOID;
-                odat_lstUser.RoleType = val.RoleType;
-                odat_lstUser.ModifiedAt = val.ModifiedAt;
-                odat_lstUser.ModifiedBy = val.ModifiedBy;
-                odat_lstUser.CompanyName = val.Name;
-                odat_lstUser.OID = val.OID;
-                Get_AllSelectLogin.Add(odat_lstUser);
+                oLoginObject = new LoginObject();
+                oLoginObject.CompanyId = val.CompanyId;
+                oLoginObject.IsLocked = val.IsLocked;
+                oLoginObject.DisplayName = val.DisplayName;
+                oLoginObject.Password = val.Password;
+                oLoginObject.CreatedAt = val.CreatedAt;
+                oLoginObject.CreatedBy = val.CreatedBy;
+                oLoginObject.UserName = val.UserName;
+                oLoginObject.UserOID = val.UserOID;
+                oLoginObject.RoleType = val.RoleType;
+                oLoginObject.ModifiedAt = val.ModifiedAt;
+                oLoginObject.ModifiedBy = val.ModifiedBy;
+                oLoginObject.CompanyName = val.Name;
+                oLoginObject.OID = val.OID;
+                Get_AllSelectLogin.Add(oLoginObject);
             }
             return Get_AllSelectLogin;
         }
@@ -159,13 +159,13 @@ namespace TaxiServiceNS
         public void DeleteLogin(int iOID)
         {
 
-            VelriRexEntities odat_logins = new VelriRexEntities();
+            VelriRexEntities odbtaxiEntities = new VelriRexEntities();
 
-            var login = (from usr in odat_logins.Login
-                         where (usr.OID == iOID)
-                         select usr).First();
-            odat_logins.Login.Remove(login);
-            odat_logins.SaveChanges();
+            var login = (from log in odbtaxiEntities.Login
+                         where (log.OID == iOID)
+                         select log).First();
+            odbtaxiEntities.Login.Remove(login);
+            odbtaxiEntities.SaveChanges();
 
         }
 
@@ -174,10 +174,10 @@ namespace TaxiServiceNS
         public void ModifyLogin(LoginObject oUserObject)
         {
             VelriRexEntities odbtaxiEntities = new VelriRexEntities();
-            var Login_Modify = from usr in odbtaxiEntities.Login
-                              where usr.OID == oUserObject.OID
+            var Login_Modify = from log in odbtaxiEntities.Login
+                              where log.OID == oUserObject.OID
 
-                              select usr;
+                              select log;
             Login oLogin = Login_Modify.ToList().FirstOrDefault();
             if (oLogin != null)
             {
@@ -191,7 +191,7 @@ namespace TaxiServiceNS
         public int CheckUserLogin(int UserOID, string TokenID)
         {
             VelriRexEntities odbtaxiEntities = new VelriRexEntities();
-            List<int> Result = (List<int>)(from log in odbtaxiEntities.Login
+            List<int> Result = (from log in odbtaxiEntities.Login
                        join usr in odbtaxiEntities.User
                        on log.UserOID equals usr.OID
                        where (usr.OID == UserOID && usr.Status == "A" &&  log.Status == "A" &&  log.TokenID == TokenID)

@@ -169,26 +169,26 @@ namespace TaxiServiceNS
                     // A match ignores spaces and case, so "Mini Van" and "minivan" count as the
                     // same name. Only rows with Status "A" are checked, so a name held only by a
                     // deactivated row does not count as taken.
-                    if (db.Organisation.Where(oplace => oplace.OrganisationName.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && oplace.Status == "A").ToList().Count > 0)
+                    if (db.Organisation.Where(organisation => organisation.OrganisationName.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && organisation.Status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
                 case "CarType":
-                    if (db.MasterCarType.Where(lang => lang.CarType.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && lang.Status == "A").ToList().Count > 0)
+                    if (db.MasterCarType.Where(carType => carType.CarType.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && carType.Status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
                 case "BookType":
-                    if (db.BookType.Where(lang => lang.BookType1.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && lang.Status == "A").ToList().Count > 0)
+                    if (db.BookType.Where(bookType => bookType.BookType1.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && bookType.Status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
                 case "Package":
-                    if (db.Master_Package.Where(lang => lang.Package.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && lang.Status == "A").ToList().Count > 0)
+                    if (db.Master_Package.Where(package => package.Package.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && package.Status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
                 case "UserType":
-                    if (db.UserTypes.Where(lang => lang.UserType1.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && lang.Status == "A").ToList().Count > 0)
+                    if (db.UserTypes.Where(userType => userType.UserType1.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && userType.Status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
                 case "RoleType":
-                    if (db.RoleTypes.Where(lang => lang.RoleType1.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && lang.Status == "A").ToList().Count > 0)
+                    if (db.RoleTypes.Where(roleType => roleType.RoleType1.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && roleType.Status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
                 case "City":
                     // City uses the lower-case "status" property, unlike the other kinds.
-                    if (db.City.Where(lang => lang.CityName.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && lang.status == "A").ToList().Count > 0)
+                    if (db.City.Where(city => city.CityName.Replace(" ", "").ToLower() == fieldname.Replace(" ", "").ToLower() && city.status == "A").ToList().Count > 0)
                     { return 1; } else { return 0; }
 
                 // The mapping kinds (CarTypeMapping, BookTypeMapping, PackageMapping) have no
@@ -218,11 +218,11 @@ namespace TaxiServiceNS
                     db.SaveChanges();
                     return org.OID.ToString();
                 case "UserType":
-                    UserType oUser = new UserType();
-                    ConvertToUserType(oMasterObject, oUser);
-                    db.UserTypes.Add(oUser);
+                    UserType oUserType = new UserType();
+                    ConvertToUserType(oMasterObject, oUserType);
+                    db.UserTypes.Add(oUserType);
                     db.SaveChanges();
-                    return oUser.OID.ToString();
+                    return oUserType.OID.ToString();
                 case "RoleType":
                     RoleType oRole = new RoleType();
                     ConvertToRoleType(oMasterObject, oRole);
@@ -496,18 +496,18 @@ namespace TaxiServiceNS
         }
 
 
-        private void ConvertToUserType(MasterObject oMasterObject, UserType oUser)
+        private void ConvertToUserType(MasterObject oMasterObject, UserType oUserType)
         {
             if (oMasterObject.OID == 0)
             {
-                oUser.UserType1 = oMasterObject.UserType;
-                oUser.Comments = oMasterObject.Comments;
-                oUser.Status = "A";
+                oUserType.UserType1 = oMasterObject.UserType;
+                oUserType.Comments = oMasterObject.Comments;
+                oUserType.Status = "A";
             }
             else
             {
-                oUser.UserType1 = oMasterObject.UserType;
-                oUser.Comments = oMasterObject.Comments;
+                oUserType.UserType1 = oMasterObject.UserType;
+                oUserType.Comments = oMasterObject.Comments;
             }
         }
 
@@ -524,7 +524,7 @@ namespace TaxiServiceNS
             switch (oMasterObject.TableName)
             {         
                 case "Oragnisation":
-                    Organisation org = db.Organisation.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    Organisation org = db.Organisation.Where(organisation => organisation.OID == oMasterObject.OID).FirstOrDefault();
                     if (org != null) {
                         ConvertToorg(oMasterObject, org);
                         db.SaveChanges();
@@ -564,15 +564,15 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "UserType":
-                    UserType oUser = db.UserTypes.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
-                    if (oUser != null)
+                    UserType oUserType = db.UserTypes.Where(userType => userType.OID == oMasterObject.OID).FirstOrDefault();
+                    if (oUserType != null)
                     {
-                        ConvertToUserType(oMasterObject, oUser);
+                        ConvertToUserType(oMasterObject, oUserType);
                         db.SaveChanges();
                     }
                     break;
                 case "RoleType":
-                    RoleType oRole = db.RoleTypes.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    RoleType oRole = db.RoleTypes.Where(roleType => roleType.OID == oMasterObject.OID).FirstOrDefault();
                     if (oRole != null)
                     {
                         ConvertToRoleType(oMasterObject, oRole);
@@ -580,7 +580,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "CarType":
-                    MasterCarType ocar = db.MasterCarType.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    MasterCarType ocar = db.MasterCarType.Where(carType => carType.OID == oMasterObject.OID).FirstOrDefault();
                     if (ocar != null)
                     {
                         ConvertToCarType(oMasterObject, ocar);
@@ -588,7 +588,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "BookType":
-                    BookType book = db.BookType.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    BookType book = db.BookType.Where(bookType => bookType.OID == oMasterObject.OID).FirstOrDefault();
                     if (book != null)
                     {
                         ConvertToBookType(oMasterObject, book);
@@ -596,7 +596,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "CarTypeMapping":
-                    Fresh_CarType ofresh = db.Fresh_CarType.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    Fresh_CarType ofresh = db.Fresh_CarType.Where(carTypeMapping => carTypeMapping.OID == oMasterObject.OID).FirstOrDefault();
                     if (ofresh != null)
                     {
                         ConvertToFresh_CarType(oMasterObject, ofresh);
@@ -604,7 +604,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "BookTypeMapping":
-                    Fresh_BookType oBook = db.Fresh_BookType.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    Fresh_BookType oBook = db.Fresh_BookType.Where(bookTypeMapping => bookTypeMapping.OID == oMasterObject.OID).FirstOrDefault();
                     if (oBook != null)
                     {
                         ConvertToFresh_BookType(oMasterObject, oBook);
@@ -612,7 +612,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "Package":
-                    Master_Package opack = db.Master_Package.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    Master_Package opack = db.Master_Package.Where(package => package.OID == oMasterObject.OID).FirstOrDefault();
                     if (opack != null)
                     {
                         ConvertToMaster_Package(oMasterObject, opack);
@@ -623,7 +623,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "PackageMapping":
-                    Fresh_Package opac = db.Fresh_Package.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    Fresh_Package opac = db.Fresh_Package.Where(packageMapping => packageMapping.OID == oMasterObject.OID).FirstOrDefault();
                     if (opac != null)
                     {
                         ConvertToFresh_Package(oMasterObject, opac);
@@ -631,7 +631,7 @@ namespace TaxiServiceNS
                     }
                     break;
                 case "City":
-                    City oCity = db.City.Where(login => login.OID == oMasterObject.OID).FirstOrDefault();
+                    City oCity = db.City.Where(city => city.OID == oMasterObject.OID).FirstOrDefault();
                     if (oCity != null)
                     {
                         ConvertToCity(oMasterObject, oCity);
@@ -690,47 +690,47 @@ namespace TaxiServiceNS
             {
               
                 case "Oragnisation":
-                    db.Organisation.Where(place => place.OID == iOID).First().Status = "I";                  
+                    db.Organisation.Where(organisation => organisation.OID == iOID).First().Status = "I";                  
                     db.SaveChanges();
                     break;
                 case "UserType":
-                    db.UserTypes.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.UserTypes.Where(userType => userType.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "RoleType":
-                    db.RoleTypes.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.RoleTypes.Where(roleType => roleType.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "CarType":
-                    db.MasterCarType.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.MasterCarType.Where(carType => carType.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "BookType":
                     // The row is loaded by this same context, so it is already tracked and the
                     // status change is saved like the other kinds.
-                    BookType booktype= db.BookType.Where(docu => docu.OID == iOID).First();
+                    BookType booktype= db.BookType.Where(bookType => bookType.OID == iOID).First();
                     booktype.Status = "I";
                     db.BookType.Attach(booktype);
                     db.SaveChanges();
                     break;
                 case "CarTypeMapping":
-                    db.Fresh_CarType.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.Fresh_CarType.Where(carTypeMapping => carTypeMapping.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "BookTypeMapping":
-                    db.Fresh_BookType.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.Fresh_BookType.Where(bookTypeMapping => bookTypeMapping.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "Package":
-                    db.Master_Package.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.Master_Package.Where(package => package.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "PackageMapping":
-                    db.Fresh_Package.Where(docu => docu.OID == iOID).First().Status = "I";
+                    db.Fresh_Package.Where(packageMapping => packageMapping.OID == iOID).First().Status = "I";
                     db.SaveChanges();
                     break;
                 case "City":
-                    db.City.Where(docu => docu.OID == iOID).First().status = "I";
+                    db.City.Where(city => city.OID == iOID).First().status = "I";
                     db.SaveChanges();
                     break;
               

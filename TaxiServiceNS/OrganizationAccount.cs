@@ -20,11 +20,11 @@ namespace TaxiServiceNS
         public long CreateOrganization(OrganizationObject oOrganizationObject)
         {
             VelriRexEntities dbTaxi = new VelriRexEntities();
-            Organisation obrdCodee = new Organisation();
-            ConvertToOrganization(oOrganizationObject, obrdCodee);
-            dbTaxi.Organisation.Add(obrdCodee);
+            Organisation oOrganisation = new Organisation();
+            ConvertToOrganization(oOrganizationObject, oOrganisation);
+            dbTaxi.Organisation.Add(oOrganisation);
             dbTaxi.SaveChanges();
-            return obrdCodee.OID;
+            return oOrganisation.OID;
         }
 
         /// <summary>

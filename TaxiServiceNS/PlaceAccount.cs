@@ -88,10 +88,10 @@ namespace TaxiServiceNS
         public int UpdatePlaceCompany(PlaceObject oPlaceObject)
         {
             VelriRexEntities odbtaxiEntities = new VelriRexEntities();
-            var login_place = from login in odbtaxiEntities.Landmark
-                              where login.OID == oPlaceObject.OID
+            var login_place = from oplace in odbtaxiEntities.Landmark
+                              where oplace.OID == oPlaceObject.OID
 
-                              select login;
+                              select oplace;
             Landmark olandmark = login_place.ToList().FirstOrDefault();
             if(olandmark !=null)
             {
@@ -105,12 +105,12 @@ namespace TaxiServiceNS
         public string DeletePlaceDetail(int iOID)
         {
 
-            VelriRexEntities Landmark = new VelriRexEntities();
-            var place = (from place1 in Landmark.Landmark
+            VelriRexEntities odbtaxiEntities = new VelriRexEntities();
+            var place = (from place1 in odbtaxiEntities.Landmark
                          where (place1.OID == iOID)
                          select place1).First();
             place.Status = "I";
-            Landmark.SaveChanges();
+            odbtaxiEntities.SaveChanges();
             return "1";
         }
 
@@ -163,10 +163,10 @@ namespace TaxiServiceNS
         public int UpdateLandmarkMaster(PlaceObject oPlaceObject)
         {
             VelriRexEntities odbtaxiEntities = new VelriRexEntities();
-            var login_place = from login in odbtaxiEntities.LandmarkMaster
-                              where login.OID == oPlaceObject.OID
+            var login_place = from oplace in odbtaxiEntities.LandmarkMaster
+                              where oplace.OID == oPlaceObject.OID
 
-                              select login;
+                              select oplace;
             LandmarkMaster olandmark = login_place.ToList().FirstOrDefault();
             if (olandmark != null)
             {
@@ -180,12 +180,12 @@ namespace TaxiServiceNS
         public string DeleteLandmarkMaster(int iOID)
         {
 
-            VelriRexEntities Landmark = new VelriRexEntities();
-            var place = (from place1 in Landmark.LandmarkMaster
+            VelriRexEntities odbtaxiEntities = new VelriRexEntities();
+            var place = (from place1 in odbtaxiEntities.LandmarkMaster
                          where (place1.OID == iOID)
                          select place1).First();
             place.Status = "I";
-            Landmark.SaveChanges();
+            odbtaxiEntities.SaveChanges();
             return "1";
         }
 

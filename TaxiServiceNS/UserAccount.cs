@@ -112,7 +112,7 @@ namespace TaxiServiceNS
                     if (getuserroleid >= subAdminOrderId)//For  other role for Sub Admin & above role 
                     {
                         management_user_access uma = new management_user_access();
-                        uma.userid = (Int32)oUser.OID;
+                        uma.userid = oUser.OID;
                         uma.district = 0;
                         uma.CompanyID = 0;
                         uma.servicetype = 0;
@@ -122,7 +122,7 @@ namespace TaxiServiceNS
                     else // For  aboveRole 
                     {
                         management_user_access uma = new management_user_access();
-                        uma.userid = (Int32)oUser.OID;
+                        uma.userid = oUser.OID;
                         uma.district = 0;
                         uma.CompanyID = oUser.CompanyId;
                         uma.servicetype = 0;
@@ -201,8 +201,7 @@ namespace TaxiServiceNS
         {
             if (oLogin == null)
                 oLogin = new Login();
-            Guid guid = Guid.NewGuid();
-            oLogin.TokenID = guid.ToString();
+            oLogin.TokenID = Guid.NewGuid().ToString();
 
             oLogin.CompanyId = oUserObject.CompanyId;
             if (oUserObject.OID == 0)
@@ -241,17 +240,17 @@ namespace TaxiServiceNS
                 l.IsLocked = oUserObject.IsLocked;
                 l.ModifiedBy = oUserObject.ModifiedBy;
                 db.SaveChanges();
-                var oUser = (from r in db.RoleTypes where r.OID == u.RoleOID select r).FirstOrDefault();
+                var oRole = (from r in db.RoleTypes where r.OID == u.RoleOID select r).FirstOrDefault();
                 var userDetail = (from dt in db.management_user_access where dt.userid == u.OID select dt).ToList();
                 foreach (var user in userDetail)
                 {
                     db.management_user_access.Remove(user);
                 }
 
-                if (oUser.OrderId >= 5)//For SubAdmin role & above role
+                if (oRole.OrderId >= 5)//For SubAdmin role & above role
                 {
                     management_user_access uma = new management_user_access();
-                    uma.userid = (Int32)u.OID;
+                    uma.userid = u.OID;
                     uma.district = 0;
                     uma.CompanyID = 0;
                     uma.servicetype = 0;
@@ -261,7 +260,7 @@ namespace TaxiServiceNS
                 else // management
                 {
                     management_user_access uma = new management_user_access();
-                    uma.userid = (Int32)u.OID;
+                    uma.userid = u.OID;
                     uma.district = 0;
                     uma.CompanyID = u.CompanyId;
                     uma.servicetype = 0;
@@ -330,11 +329,11 @@ namespace TaxiServiceNS
             {
                 if (name == "Oragnisation")
                 {
-                    Organisation oUsers = (from usr in oContext.Organisation where usr.OID == OID select usr).FirstOrDefault();
+                    Organisation oOrganisation = (from org in oContext.Organisation where org.OID == OID select org).FirstOrDefault();
 
-                    if (oUsers != null)
+                    if (oOrganisation != null)
                     {
-                        oUsers.Photo = FileName;
+                        oOrganisation.Photo = FileName;
                         oContext.SaveChanges();
                     }
                 }
@@ -398,14 +397,14 @@ namespace TaxiServiceNS
         public string UpdatePassword(string password ,int UserOID)
         {
             VelriRexEntities db = new VelriRexEntities();
-            Login u = (from usr in db.Login where (usr.UserOID == UserOID ) select usr).FirstOrDefault();
-            if (u != null)
+            Login oLogin = (from log in db.Login where (log.UserOID == UserOID ) select log).FirstOrDefault();
+            if (oLogin != null)
             {
-                u.Password = password;
+                oLogin.Password = password;
                 db.SaveChanges();
             }
            
-            return u != null ? u.OID.ToString() : "0";
+            return oLogin != null ? oLogin.OID.ToString() : "0";
         }
         #endregion       
     }

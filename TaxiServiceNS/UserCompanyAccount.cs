@@ -53,7 +53,7 @@ namespace TaxiServiceNS
         public int checkCompanyCodeExists(string CompanyCode ,int OrgOID)
         {
             VelriRexEntities db = new VelriRexEntities();
-            var uDetail = db.Organisation.Where(usr => (usr.CompanyCode.ToLower().Replace(" ","")==(CompanyCode.ToLower().Replace(" ","")))&&usr.Status=="A").ToList().ToList();
+            var uDetail = db.Organisation.Where(org => (org.CompanyCode.ToLower().Replace(" ","")==(CompanyCode.ToLower().Replace(" ","")))&&org.Status=="A").ToList().ToList();
             if ((uDetail.ToList().Count()) > 0)
             {
                 return 1;

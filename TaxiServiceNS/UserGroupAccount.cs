@@ -38,7 +38,7 @@ namespace TaxiServiceNS
             VelriRexEntities oContext = new VelriRexEntities();
 
             Usergroup oUsergrp =
-                (from vehDrv in oContext.Usergroup where vehDrv.OID == oUserGroupObject.OID select vehDrv)
+                (from usrGrp in oContext.Usergroup where usrGrp.OID == oUserGroupObject.OID select usrGrp)
                 .FirstOrDefault();
 
             if (oUsergrp != null)
