@@ -269,10 +269,11 @@ namespace TaxiServiceNS
         string UpdateUserProfile(UserObject oUserObject);
 
         [OperationContract]
-        [WebInvoke(UriTemplate = "UpdatePassword/{password}/{UserOID}", Method = "GET",
+        [WebInvoke(UriTemplate = "UpdatePassword", Method = "POST",
+            RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
        BodyStyle = WebMessageBodyStyle.Wrapped)]
-        string UpdatePassword(string password, string UserOID);
+        string UpdatePassword(UserObject oUserObject);
 
         [OperationContract]
         [WebInvoke(UriTemplate = "GetDriverPhoto/{DriverOID}/{UserOID}/{TokenID}", Method = "GET",

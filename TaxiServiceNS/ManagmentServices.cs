@@ -232,10 +232,12 @@ namespace TaxiServiceNS
             return JsonConvert.SerializeObject(acc.UpdateUserProfile(oUserObject));
         }
 
-        public string UpdatePassword(string password, string UserOID)
+        public string UpdatePassword(UserObject oUserObject)
         {
+            if (!AccessValidation.checkUserAccess(oUserObject.OID, oUserObject.TokenID, "0"))
+                return "access_denied";
             UserAccount acc = new UserAccount();
-            return JsonConvert.SerializeObject(acc.UpdatePassword(password, Convert.ToInt32(UserOID)));
+            return JsonConvert.SerializeObject(acc.UpdatePassword(oUserObject.Password, oUserObject.OID));
         }
 
         #endregion

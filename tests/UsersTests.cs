@@ -100,9 +100,13 @@ namespace Tests
             Assert.Equal("\"not_found\"", service.ResetPassword(new UserObject { OID = int.MaxValue, CreatedBy = admin.Item1, TokenID = admin.Item2 }));
             using (var db = new VelriRexEntities())
                 Assert.Equal("p2", db.Login.Single(l => l.UserOID == oid).Password);
-            string loginOid = JsonConvert.DeserializeObject<string>(service.UpdatePassword("p3", oid.ToString()));
+            Assert.Equal("access_denied", service.UpdatePassword(new UserObject { OID = oid, Password = "p3", TokenID = admin.Item2 })); // only the user's own token
+            string loginOid = JsonConvert.DeserializeObject<string>(service.UpdatePassword(new UserObject { OID = admin.Item1, Password = "p3", TokenID = admin.Item2 }));
             using (var db = new VelriRexEntities())
-                Assert.Equal("p3", db.Login.Single(l => l.OID.ToString() == loginOid && l.UserOID == oid).Password);
+            {
+                Assert.Equal("p2", db.Login.Single(l => l.UserOID == oid).Password);
+                Assert.Equal("p3", db.Login.Single(l => l.OID.ToString() == loginOid && l.UserOID == admin.Item1).Password);
+            }
         }
 
         [Fact]
