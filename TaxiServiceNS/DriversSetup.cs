@@ -252,7 +252,6 @@ namespace TaxiServiceNS
                 driver.Car_Model = obj.model;
                 driver.Car_Year = obj.year;
                 driver.Car_Color = obj.color;
-                driver.Password = obj.mobile;
                 driver.UserName = obj.mobile;
                 driver.VehRegistrationNo = obj.letters + obj.plate;
                 driver.VehicleType = obj.make + "/" + obj.model;

@@ -121,7 +121,7 @@ namespace Tests
             using (var db = new VelriRexEntities())
             {
                 var driver = db.Driver.Single(d => d.OID == oid);
-                Assert.Equal(new object[] { 3, true }, new object[] { driver.CarTypeOID, driver.Show_Car_In_CutomerApp }); // the app flag stays
+                Assert.Equal(new object[] { 3, true, "pw" }, new object[] { driver.CarTypeOID, driver.Show_Car_In_CutomerApp, driver.Password }); // the app flag and the password stay
                 Assert.False(db.Dashboard.Any(d => d.DriverOID == oid)); // UpdateDriver takes the line off the dashboard
             }
             var listed = JArray.Parse(service.GetCompanyDrivers(company.ToString(), user.Item1.ToString(), user.Item2)).Single()["driver"];
