@@ -51,7 +51,7 @@ namespace TaxiServiceNS
                 // context.
                 var driver = db.Driver.Where(s => s.OID == driverId).FirstOrDefault();
 
-                // The payload is built only for a driver with a non-null, non-empty push token.
+                // The payload is built and sent only for a driver with a non-null, non-empty push token.
                 if (driver != null && driver.Push_Token != null && !driver.Push_Token.Equals(""))
                 {
                     Data data = new Data();
@@ -66,6 +66,7 @@ namespace TaxiServiceNS
                     // ToString on a null output value throws; the catch then returns that message
                     // instead of "1", even though the transaction was already recorded.
                     dataOfPost.Add("body", notificationMessage.Value.ToString());
+                    CommonFunctions.sendFirebaseNotificationAsync(dataOfPost, driver.Push_Token);
                 }
                 return "1";
             }
